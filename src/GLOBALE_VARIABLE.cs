@@ -1,8 +1,6 @@
 using System;
 using System.IO.Ports;
-using System.Data.SqlServerCe;
 using Miteza;
-using Miteza.Dal;
 
 
     //******************************************************************
@@ -517,6 +515,7 @@ using Miteza.Dal;
     //******************************************************************
     public struct SteuerDat
     {
+        public const int _test_kenner_max = ConstDat.TEST_KENN_LEN;
         /// <summary>
         /// test_kenner is null until allocated.
         /// </summary>

@@ -309,11 +309,13 @@ public struct KundenDat
 * Histoory:		Common to HWD809 / Miteza
 *				Zusätzliche Daten in Schnittstellendatenstruktur 
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct	ZusatzDat
 {
 	public KundenDat	KundenDat;
 	public Ergebnisse	Ergebnisse;
 };
+#endif
 
 /******************************************************************************
 * Class:		SteuerDat
@@ -321,6 +323,7 @@ public struct	ZusatzDat
 *				Steuerdaten
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct SteuerDat
 {
 	/// <summary>
@@ -342,12 +345,14 @@ public struct SteuerDat
 	public byte     GwPage;        // 1 Page 
 	public byte     HelpPage;      // 1 Page
 };
+#endif
 
 /******************************************************************************
 * Class:		RSLMwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Messwerte
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct RSLMwDat
 {
 	/// <summary>
@@ -364,12 +369,14 @@ public struct RSLMwDat
 	public float mw_rsl_reserve3;
 	public float mw_rsl_reserve4;
 };
+#endif
 
 /******************************************************************************
 * Class:		RIsoMwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Messwerte
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct RIsoMwDat
 {
 	/// <summary>
@@ -388,6 +395,7 @@ public struct RIsoMwDat
 	public float mw_riso_reserve3;
 	public float mw_riso_reserve4;
 };
+#endif
 
 /******************************************************************************
 * Class:		IEAMwDat
@@ -490,6 +498,7 @@ public struct FunktMwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Messwerte
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct PelvMwDat
 {
 	/// <summary>
@@ -502,6 +511,7 @@ public struct PelvMwDat
 	public float mw_uprot_reserve3;
 	public float mw_uprot_reserve4;
 };
+#endif
 
 /******************************************************************************
 * Class:		KabelMwDat
@@ -550,6 +560,7 @@ public struct DurchGangMwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Messwerte
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct ShortLN_PEMwDat
 {
 	/// <summary>
@@ -563,12 +574,14 @@ public struct ShortLN_PEMwDat
 	public float mw_shortlnpe_reserve3;
 	public float mw_shortlnpe_reserve4;
 };
+#endif
 
 /******************************************************************************
 * Class:		Spg_PE_Netz_MwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Messwerte
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct Spg_PE_Netz_MwDat
 {
 	/// <summary>
@@ -580,6 +593,7 @@ public struct Spg_PE_Netz_MwDat
 	public float mw_spgnct_pe_ref_gnd_reserve3;
 	public float mw_spgnct_pe_reserve4;
 };
+#endif
 
 /******************************************************************************
 * Class:		KalibrDat
@@ -671,6 +685,7 @@ public struct	MwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Grenzwerte RAM
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct RSLGwDat
 {
 	/// <summary>
@@ -684,12 +699,14 @@ public struct RSLGwDat
     public float gw_rsl_reserve3;
     public float gw_rsl_reserve4;
 };
+#endif
 
 /******************************************************************************
 * Class:		RIsoGwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Grenzwerte RAM
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct RIsoGwDat
 {
 	/// <summary>
@@ -702,6 +719,7 @@ public struct RIsoGwDat
     public float gw_riso_reserve4;
 
 };
+#endif
 
 /******************************************************************************
 * Class:		IEA-GwDat
@@ -808,6 +826,7 @@ public struct FunktGwDat
 * Description:	Geräteschnittstelle typspezifischer Teil Grenzwerte RAM
 * Histoory:		Common to HWD809 / Miteza
 ******************************************************************************/
+#if KOPIE_GLOBALE_VARIABLE // gleiche Struktur steht in GLOBALE_VARIABLE.cs, jene wird gebaut
 public struct PelvGwDat
 {
 	/// <summary>
@@ -820,6 +839,7 @@ public struct PelvGwDat
 	public float gw_pelv_reserve3;		
 	public float gw_pelv_reserve4;
 };
+#endif
 
 /******************************************************************************
 * Class:		KabelGwDat
@@ -899,5 +919,8 @@ public struct	GerVersDat
 	public byte[] g_type;
 	public byte[] s_vers; 
 	public byte[] s_nr;
+	public const int _g_type_max = ConstDat.GER_TYPE_LEN;
+	public const int _s_vers_max = ConstDat.GER_VERS_LEN;
+	public const int _s_nr_max = ConstDat.GER_S_NR_LEN;
 
 };

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+namespace Miteza;
+
 /// <summary>
 /// Control that draws its own wrapped text and never paints a background, so the parent shows
 /// through around and between the glyphs.
@@ -107,8 +109,9 @@ public class TransparentLabel : Control
                     if (i == (this.Text.Length - 1))
                     {
                         // On the last character the break moves past the end, so the rest of the
-                        // text goes out as the final line.
+                        // text goes out as the final line; the hyphen rule below adds nothing past the end.
                         startIndex = Convert.ToInt16((int)(i + 1));
+                        flag = false;
                     }
                     // A hyphen stays on the line it ends. A space is left out, because the next
                     // line starts one character after the break either way.

@@ -3148,7 +3148,7 @@ namespace Miteza
         {
             const int CB_GETDROPPEDSTATE = 0x0157;
 
-            Message m = Message.Create(
+            Microsoft.WindowsCE.Forms.Message m = Microsoft.WindowsCE.Forms.Message.Create(
                 comboBox.Handle,
                 CB_GETDROPPEDSTATE, IntPtr.Zero, IntPtr.Zero);
             MessageWindow.SendMessage(ref m);
@@ -3174,7 +3174,7 @@ namespace Miteza
             comboBox_ger_pr_ablauf.BringToFront();
             const int CB_SHOWDROPDOWN = 0x014F;
 
-            Message m = Message.Create(
+            Microsoft.WindowsCE.Forms.Message m = Microsoft.WindowsCE.Forms.Message.Create(
                 comboBox.Handle,
                 CB_SHOWDROPDOWN, new IntPtr(1), IntPtr.Zero);
             MessageWindow.SendMessage(ref m);

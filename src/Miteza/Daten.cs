@@ -36,6 +36,24 @@ namespace Miteza
         /// </summary>
         private object thisLock = new Object();
 
+        // Statusbits der Steuerdaten
+        public const byte STATUS_ERR_FLASH = 0x04;      // err_status: Netzspannungsfehler
+        public const byte STATUS_SL_START = 0x10;       // sl_status: Starttaste der Sonde
+        public const byte RISO_POS_L1 = 0x01;           // riso_status: Messposition
+        public const byte RISO_POS_L2 = 0x02;
+        public const byte RISO_POS_L3 = 0x04;
+        // Systemeinstellungen: Belegung der 2. seriellen Schnittstelle
+        public const ushort SYSOPT_SERIELLE_SCHNITTST2 = ConstGerEinstellung.SYS_BAR_CODE_ON;
+        public const ushort SYSOPT_COM_SERVER = ConstGerEinstellung.SYS_PC_ON;
+        public const ushort SYSOPT_DRUCKER = ConstGerEinstellung.SYS_DRUCKER_ON;
+        // Prüfablauf-Bits
+        public const ulong PR_ABLAUF_SICHT = ConstPruefablauf.SICHK;
+        public const ulong PR_ABLAUF_SK1 = ConstPruefablauf.SK_1;
+        public const ulong PR_ABLAUF_SK2 = ConstPruefablauf.SK_2;
+        public const ulong PR_ABLAUF_SK3 = ConstPruefablauf.SK_3;
+        public const ulong PR_ABLAUF_751 = ConstPruefablauf.VDE_751;
+        public const ulong PR_ABLAUF_RISO72_751 = ConstPruefablauf.CF;
+
         # endregion
 
         # region *** Konstruktoren / Destruktor ***

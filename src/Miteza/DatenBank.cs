@@ -666,9 +666,9 @@ namespace Miteza
                 if (such_str.IndexOf('%') == 0 ||
                     such_str.IndexOf('%') == (such_str.Length - 1) ||
                      such_str.IndexOf('_') >= 0)
-                   tbSchluesselCmd.CommandText = tbSchluesselCmd.CommandText + "and Geraete_ID LIKE @such_str";
+                   tbSchluesselCmd.CommandText = tbSchluesselCmd.CommandText + "and Geraete_ID LIKE @such_str ";
                 else
-                   tbSchluesselCmd.CommandText = tbSchluesselCmd.CommandText + "and Geraete_ID = @such_str";
+                   tbSchluesselCmd.CommandText = tbSchluesselCmd.CommandText + "and Geraete_ID = @such_str ";
                 tbSchluesselCmd.Parameters.AddWithValue("@such_str", such_str);
             }
 

@@ -135,7 +135,7 @@ namespace Miteza
                         // port stays uninitialised.
                         if (IniConfig.BTDeviceAdresseDruckerPort != "")
                         {
-                            String comName = BluetoothPort.CreateVitualPort("COM7", IniConfig.BTDeviceAdresseDruckerPort, IniConfig.BTDevicePinCodeDruckerPort);
+                            String comName = BluetoothPort.CreateVitualPort("COM7", IniConfig.BTDeviceAdresseDruckerPort, IniConfig.BTDevicePinCodeDruckerPort)?.PortName;
                             // A null name means the virtual port could not be created, so the
                             // printer port is left alone.
                             if (comName != null)

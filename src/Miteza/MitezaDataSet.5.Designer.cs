@@ -22,32 +22,32 @@ namespace Miteza {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aq != null)) {
-                    this.aq(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
+                if ((this.ErgebnisseRowChanged != null)) {
+                    this.ErgebnisseRowChanged(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ap != null)) {
-                    this.ap(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
+                if ((this.ErgebnisseRowChanging != null)) {
+                    this.ErgebnisseRowChanging(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.at != null)) {
-                    this.at(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
+                if ((this.ErgebnisseRowDeleted != null)) {
+                    this.ErgebnisseRowDeleted(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ar != null)) {
-                    this.ar(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
+                if ((this.ErgebnisseRowDeleting != null)) {
+                    this.ErgebnisseRowDeleting(this, new ErgebnisseRowChangeEvent(((ErgebnisseRow)(e.Row)), e.Action));
                 }
             }
 

@@ -299,6 +299,9 @@ namespace Miteza {
                 base.Columns.Add(this.columnRISO_gw_sk1_heitz);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnGrenzwerte_Index}, true));
+                this.columnGrenzwerte_Index.AutoIncrement = true;
+                this.columnGrenzwerte_Index.AutoIncrementSeed = -1;
+                this.columnGrenzwerte_Index.AutoIncrementStep = -1;
                 this.columnGrenzwerte_Index.AllowDBNull = false;
                 this.columnGrenzwerte_Index.Unique = true;
                 this.columnPruefung_Index.AllowDBNull = false;
@@ -321,32 +324,32 @@ namespace Miteza {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.GrenzwerteRowChanged != null)) {
-                    this.GrenzwerteRowChanged(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
+                if ((this.grenzwerteRowChangedHandler != null)) {
+                    this.grenzwerteRowChangedHandler(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.GrenzwerteRowChanging != null)) {
-                    this.GrenzwerteRowChanging(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
+                if ((this.grenzwerteRowChangingHandler != null)) {
+                    this.grenzwerteRowChangingHandler(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.GrenzwerteRowDeleted != null)) {
-                    this.GrenzwerteRowDeleted(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
+                if ((this.grenzwerteRowDeletedHandler != null)) {
+                    this.grenzwerteRowDeletedHandler(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.GrenzwerteRowDeleting != null)) {
-                    this.GrenzwerteRowDeleting(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
+                if ((this.grenzwerteRowDeletingHandler != null)) {
+                    this.grenzwerteRowDeletingHandler(this, new GrenzwerteRowChangeEvent(((GrenzwerteRow)(e.Row)), e.Action));
                 }
             }
             

@@ -53,6 +53,9 @@ namespace Miteza {
                                 this.columnPruefung_Name}, false));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint2", new global::System.Data.DataColumn[] {
                                 this.columnPruefung_ID}, true));
+                this.columnPruefung_ID.AutoIncrement = true;
+                this.columnPruefung_ID.AutoIncrementSeed = -1;
+                this.columnPruefung_ID.AutoIncrementStep = -1;
                 this.columnPruefung_ID.AllowDBNull = false;
                 this.columnPruefung_ID.Unique = true;
                 this.columnPruefung_Name.AllowDBNull = false;

@@ -4,9 +4,6 @@ namespace Miteza {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("MitezaDataSet")]
     public partial class MitezaDataSet : global::System.Data.DataSet
     {
         /// <summary>
@@ -14,7 +11,6 @@ namespace Miteza {
         ///</summary>
         public partial class ErgebnisseRow : global::System.Data.DataRow
         {
-            private ErgebnisseDataTable tableErgebnisse;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public float Ergebnisse_IEA_mw_uea {

@@ -6,16 +6,12 @@ namespace Miteza {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("MitezaDataSet")]
     public partial class MitezaDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class ErgebnisseRow : global::System.Data.DataRow {
             
-            private ErgebnisseDataTable tableErgebnisse;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public float Ergebnisse_Pelv_gw_upe {

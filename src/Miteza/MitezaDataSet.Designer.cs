@@ -2,14 +2,10 @@ namespace Miteza {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("MitezaDataSet")]
     public partial class MitezaDataSet : global::System.Data.DataSet {
 /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ErgebnisseDataTable : global::System.Data.TypedTableBase<ErgebnisseRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn Ergebnisse_GK_rleitungColumn {

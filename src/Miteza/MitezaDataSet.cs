@@ -16,13 +16,13 @@ namespace Miteza {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     // Adding the same handler twice makes it run twice for each change.
-                    this.au += value;
+                    this.grenzwerteRowChangingHandler += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Removing a handler that was never added has no effect and does not throw.
-                    this.au -= value;
+                    this.grenzwerteRowChangingHandler -= value;
                 }
             }
 
@@ -36,13 +36,13 @@ namespace Miteza {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     // Adding the same handler twice makes it run twice.
-                    this.av += value;
+                    this.grenzwerteRowChangedHandler += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Removing a handler that was never added has no effect.
-                    this.av -= value;
+                    this.grenzwerteRowChangedHandler -= value;
                 }
             }
             
@@ -56,13 +56,13 @@ namespace Miteza {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     // Adding the same handler twice makes it run twice.
-                    this.aw += value;
+                    this.grenzwerteRowDeletingHandler += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Removing a handler that was never added has no effect.
-                    this.aw -= value;
+                    this.grenzwerteRowDeletingHandler -= value;
                 }
             }
 
@@ -76,13 +76,13 @@ namespace Miteza {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     // Adding the same handler twice makes it run twice.
-                    this.ax += value;
+                    this.grenzwerteRowDeletedHandler += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Removing a handler that was never added has no effect.
-                    this.ax -= value;
+                    this.grenzwerteRowDeletedHandler -= value;
                 }
             }
             

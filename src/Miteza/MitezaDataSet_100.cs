@@ -6,14 +6,10 @@ namespace Miteza {
     /// <summary>
     ///Repräsentiert ein stark typisiertes DataSet.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("MitezaDataSet")]
     public partial class MitezaDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Repräsentiert die stark typisierte DataTable.
         ///</summary>
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ErgebnisseDataTable : global::System.Data.TypedTableBase<ErgebnisseRow> {
             
             /// <summary>

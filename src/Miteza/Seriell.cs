@@ -44,6 +44,7 @@ namespace Miteza
                               new SerialPinChangedEventHandler(OnSerialPinChanged);
                 SerRFIDPort.ErrorReceived +=
                               new SerialErrorReceivedEventHandler(OnSerialErrorReceived);
+                SeriellerEmpfang.Starten(SerRFIDPort, OnSerialDataReceived);
             }
             catch (System.Exception)
             {
@@ -545,6 +546,7 @@ namespace Miteza
                 SerPcPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(OnSerialDataReceived);
                 SerPcPort.PinChanged += new System.IO.Ports.SerialPinChangedEventHandler(OnSerialPinChanged);
                 SerPcPort.ErrorReceived += new System.IO.Ports.SerialErrorReceivedEventHandler(OnSerialErrorReceived);
+                SeriellerEmpfang.Starten(SerPcPort, OnSerialDataReceived);
             }
             catch (System.Exception){ }
         }
@@ -706,4 +708,27 @@ namespace Miteza
         }
     }
 
+    // Mono löst SerialPort.DataReceived nie aus: dieser Hintergrund-Thread fragt BytesToRead ab
+    // und ruft den Empfangs-Handler des Ports auf, sobald Bytes warten.
+    public static class SeriellerEmpfang
+    {
+        public static void Starten(System.IO.Ports.SerialPort port, SerialDataReceivedEventHandler handler)
+        {
+            Thread empfang = new Thread(delegate()
+            {
+                while (true)
+                {
+                    try
+                    {
+                        if (port.IsOpen && port.BytesToRead > 0)
+                            handler(port, null);
+                    }
+                    catch (System.Exception) { }
+                    Thread.Sleep(5);
+                }
+            });
+            empfang.IsBackground = true;
+            empfang.Start();
+        }
+    }
 }

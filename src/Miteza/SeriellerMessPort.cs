@@ -13,6 +13,13 @@ namespace Miteza
 		private System.Threading.Timer EmpfTimer;
 		private System.Collections.ArrayList SendeListe;
 
+		public enum Command : byte
+		{
+			SYSTEM_STRUKTUR = NachKennerConst.G_VERS_DAT,	// Geräteversion und Typ
+			SYSTEM_STATUS = NachKennerConst.ALL_EEP_GW_DAT,	// Grenzwerte EEProm
+			START = NachKennerConst.START_MESS,
+		}
+
 		public SeriellerMessPort()
 		{
 			try
@@ -33,6 +40,7 @@ namespace Miteza
 				SerMessPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(OnSerialDataReceived);
 				SerMessPort.PinChanged += new System.IO.Ports.SerialPinChangedEventHandler(OnSerialPinChanged);
 				SerMessPort.ErrorReceived += new System.IO.Ports.SerialErrorReceivedEventHandler(OnSerialErrorReceived);
+				SeriellerEmpfang.Starten(SerMessPort, OnSerialDataReceived);
 			}
 			catch(Exception)
 			{

@@ -14,11 +14,11 @@ namespace Miteza
         /// them as defaults, 2 sends them to the instrument, 3 does both, and any other value saves
         /// nothing beyond SetGwDat.
         /// </summary>
-        private void GetTabSetupValue(int index, DataFunctions.GwDat mygwdat, byte save_mode, bool write)
+        private void GetTabSetupValue(int index, GwDat mygwdat, byte save_mode, bool write)
         {
             #region Call
 
-            DataFunctions.DefaultGwDat def_gwdat = MainForm.myDaten.GetDefaultGwDat();
+            DefaultGwDat def_gwdat = MainForm.myDaten.GetDefaultGwDat();
             #endregion
 
             #region Funktion
@@ -226,7 +226,7 @@ namespace Miteza
                         // box is editable. Empty text leaves the old serial number unchanged.
                         if (!textBox_sys_ger_snr.ReadOnly)
                         {
-                            DataFunctions.GerVersDat myger = new DataFunctions.GerVersDat();
+                            GerVersDat myger = new GerVersDat();
                             myger = MainForm.myDaten.GetGerVersDat();
                             if ((textBox_sys_ger_snr.Text != null) && (textBox_sys_ger_snr.Text != ""))
                             {
@@ -357,7 +357,7 @@ namespace Miteza
                 {
                     MainForm.myDaten.SetGwDat(MainForm.myDaten.CopyDefaultGwDat());
 
-                    DataFunctions.SysGwDat mysys = MainForm.myDaten.GetSysGwDat();
+                    SysGwDat mysys = MainForm.myDaten.GetSysGwDat();
                     // Fixed system defaults: 5 for test time, 30 for switch-off time and 1.0 for
                     // the plug constant.
                     mysys.gw_test_zeit = 5;

@@ -418,7 +418,7 @@ namespace Miteza
             textBox_ger_pruefintervall.Text = "12";
             textBox_ger_pnenn.Text = "";
             textBox_ger_leit_laenge.Text = "5";
-            if ((SetupForm.selekt_maske_pr_ablauf & (UInt64)Konstanten.PR_ABL_BIT_BIT21) == (UInt64)Konstanten.PR_ABL_BIT_BIT21)
+            if ((selekt_maske_pr_ablauf & ConstPruefablauf.SK_1) == ConstPruefablauf.SK_1)
             {
                 textBox_ger_anz_leiter.Text = "3";
             }

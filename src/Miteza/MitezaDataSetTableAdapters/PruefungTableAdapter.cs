@@ -156,13 +156,13 @@ namespace Miteza.MitezaDataSetTableAdapters {
         }
 
         /// <summary>
-        /// The path comes from the assembly's CodeBase, so the database file must lie in the
+        /// The path comes from Konstanten.ApplicationPath, so the database file must lie in the
         /// program directory.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new SqlCeConnection();
-            this._connection.ConnectionString = ("Data Source =" + (System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\Miteza.sdf;"));
+            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
         }
 
         /// <summary>

@@ -1,0 +1,191 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+
+namespace Miteza.MitezaDataSetTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public class ErgebnisseTableAdapter : Component {
+        private SqlCeDataAdapter _adapter;
+        private SqlCeConnection _connection;
+        /// <summary>
+        /// Index 0 selects every row, 1 selects the results of one device and 2 those of one
+        /// device at one date; the Fill methods rely on this order.
+        /// </summary>
+        private SqlCeCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ErgebnisseTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected SqlCeCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        /// <summary>
+        /// Results are only ever added, so the adapter has an insert command alone. It names every
+        /// column of the typed table but the identity Ergebnisse_Index, as @p1, @p2, ... in column
+        /// order.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new SqlCeDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Ergebnisse";
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.InsertCommand = new SqlCeCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            MitezaDataSet.ErgebnisseDataTable tabelle = new MitezaDataSet.ErgebnisseDataTable();
+            string spalten = "";
+            string werte = "";
+            for (int i = 1; (i < tabelle.Columns.Count); i = (i + 1)) {
+                global::System.Data.DataColumn spalte = tabelle.Columns[i];
+                spalten = spalten + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "]";
+                werte = werte + ((i > 1) ? ", @p" : "@p") + i;
+                this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
+            }
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Ergebnisse] (" + spalten + ") VALUES (" + werte + ")";
+        }
+
+        /// <summary>
+        /// The SQL type of a typed-table column, for the parameters that are built from the
+        /// table's columns.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal static global::System.Data.SqlDbType SqlTyp(global::System.Type typ) {
+            if ((typ == typeof(string))) {
+                return System.Data.SqlDbType.NVarChar;
+            }
+            if ((typ == typeof(long))) {
+                return System.Data.SqlDbType.BigInt;
+            }
+            if ((typ == typeof(int))) {
+                return System.Data.SqlDbType.Int;
+            }
+            if ((typ == typeof(global::System.DateTime))) {
+                return System.Data.SqlDbType.DateTime;
+            }
+            return System.Data.SqlDbType.Real;
+        }
+
+        /// <summary>
+        /// Points at the empty template next to the program; DatenBank sets the card database
+        /// before any query.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new SqlCeConnection();
+            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new SqlCeCommand[3];
+            this._commandCollection[0] = new SqlCeCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT * FROM Ergebnisse";
+            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[1] = new SqlCeCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT * FROM Ergebnisse WHERE (Ergebnisse_Geraete_Index = @Geraete_Index)";
+            this._commandCollection[1].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new SqlCeParameter("@Geraete_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Geraete_Index", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2] = new SqlCeCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "SELECT * FROM Ergebnisse WHERE (Ergebnisse_Geraete_Index = @Geraete_Index) AND (Ergebnisse_Datum = @Ergebnisse_Datum)";
+            this._commandCollection[2].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Geraete_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Geraete_Index", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Ergebnisse_Datum", System.Data.SqlDbType.DateTime, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Datum", System.Data.DataRowVersion.Current, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(MitezaDataSet.ErgebnisseDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByGeraete_Index(MitezaDataSet.ErgebnisseDataTable dataTable, long Geraete_Index) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Geraete_Index));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByGeraete_IndexErgebnisse_Datum(MitezaDataSet.ErgebnisseDataTable dataTable, long Geraete_Index, global::System.DateTime Ergebnisse_Datum) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Geraete_Index));
+            ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((global::System.DateTime)(Ergebnisse_Datum));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(MitezaDataSet.ErgebnisseDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+    }
+}

@@ -1,0 +1,146 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+
+namespace Miteza.MitezaDataSetTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public class GrenzwerteTableAdapter : Component {
+        private SqlCeDataAdapter _adapter;
+        private SqlCeConnection _connection;
+        /// <summary>
+        /// Index 0 selects the limit values of one test sequence by its Pruefung_Index.
+        /// </summary>
+        private SqlCeCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GrenzwerteTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected SqlCeCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        /// <summary>
+        /// Grenzwerte_Index is the identity column: the insert leaves it out and the update finds
+        /// the row by its original value. Both commands name every other column of the typed
+        /// table, as @p1, @p2, ... in column order.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new SqlCeDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Grenzwerte";
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.InsertCommand = new SqlCeCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.UpdateCommand = new SqlCeCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
+            MitezaDataSet.GrenzwerteDataTable tabelle = new MitezaDataSet.GrenzwerteDataTable();
+            string spalten = "";
+            string werte = "";
+            string zuweisungen = "";
+            int i = 1;
+            for (; (i < tabelle.Columns.Count); i = (i + 1)) {
+                global::System.Data.DataColumn spalte = tabelle.Columns[i];
+                spalten = spalten + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "]";
+                werte = werte + ((i > 1) ? ", @p" : "@p") + i;
+                zuweisungen = zuweisungen + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "] = @p" + i;
+                this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p" + i, ErgebnisseTableAdapter.SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
+                this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p" + i, ErgebnisseTableAdapter.SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
+            }
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Grenzwerte] (" + spalten + ") VALUES (" + werte + ")";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [Grenzwerte] SET " + zuweisungen + " WHERE (([Grenzwerte_Index] = @p" + i + "))";
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p" + i, System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Grenzwerte_Index", System.Data.DataRowVersion.Original, null));
+        }
+
+        /// <summary>
+        /// Points at the empty template next to the program; DatenBank sets the database of the
+        /// fixed or variable sequences before any query.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new SqlCeConnection();
+            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new SqlCeCommand[1];
+            this._commandCollection[0] = new SqlCeCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT * FROM Grenzwerte WHERE (Pruefung_Index = @Pr_Index)";
+            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new SqlCeParameter("@Pr_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Index", System.Data.DataRowVersion.Current, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByPr_Index(MitezaDataSet.GrenzwerteDataTable dataTable, long Pr_Index) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Pr_Index));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(MitezaDataSet.GrenzwerteDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+    }
+}

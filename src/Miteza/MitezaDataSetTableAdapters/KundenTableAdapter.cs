@@ -1,0 +1,240 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+
+namespace Miteza.MitezaDataSetTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public class KundenTableAdapter : Component {
+        private SqlCeDataAdapter _adapter;
+        private SqlCeConnection _connection;
+        /// <summary>
+        /// Index 0 selects every row, 1 selects by Kunden_Name, 2 by name, street and postal code
+        /// and 3 by Kunden_Index; the Fill methods rely on this order.
+        /// </summary>
+        private SqlCeCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public KundenTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected SqlCeCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        /// <summary>
+        /// Kunden_Index is the identity column: the insert leaves it out, update and delete find
+        /// the row by its original value.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new SqlCeDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Kunden";
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new SqlCeCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [Kunden] WHERE (([Kunden_Index] = @p1))";
+            this._adapter.DeleteCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Original, null));
+            this._adapter.InsertCommand = new SqlCeCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Kunden] ([Kunden_Name], [Kunden_Strasse], [Kunden_PLZ], [Kunden_Wohnort], [Kunden_Rufnummer], " +
+                "[Kunden_Bemerkung], [Kunden_Fax], [Kunden_Email], [Kunden_Ansprechpartner], [Ansprechpartner_Abteilung], " +
+                "[Ansprechpartner_Rufnummer], [Ansprechpartner_Email]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)";
+            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Wohnort", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Rufnummer", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Bemerkung", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p7", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Fax", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p8", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Email", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p9", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Ansprechpartner", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p10", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Abteilung", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p11", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Rufnummer", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p12", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Email", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand = new SqlCeCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [Kunden] SET [Kunden_Name] = @p1, [Kunden_Strasse] = @p2, [Kunden_PLZ] = @p3, [Kunden_Wohnort] = @p4, " +
+                "[Kunden_Rufnummer] = @p5, [Kunden_Bemerkung] = @p6, [Kunden_Fax] = @p7, [Kunden_Email] = @p8, [Kunden_Ansprechpartner] = @p9, " +
+                "[Ansprechpartner_Abteilung] = @p10, [Ansprechpartner_Rufnummer] = @p11, [Ansprechpartner_Email] = @p12 WHERE (([Kunden_Index] = @p13))";
+            this._adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Wohnort", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Rufnummer", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Bemerkung", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p7", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Fax", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p8", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Email", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p9", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Ansprechpartner", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p10", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Abteilung", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p11", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Rufnummer", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p12", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Email", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p13", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Original, null));
+        }
+
+        /// <summary>
+        /// Points at the empty template next to the program; DatenBank sets the card database
+        /// before any query.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new SqlCeConnection();
+            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new SqlCeCommand[4];
+            this._commandCollection[0] = new SqlCeCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT Kunden_Index, Kunden_Name, Kunden_Strasse, Kunden_PLZ, Kunden_Wohnort, Kunden_Rufnummer, Kunden_Bemerkung, " +
+                "Kunden_Fax, Kunden_Email, Kunden_Ansprechpartner, Ansprechpartner_Abteilung, Ansprechpartner_Rufnummer, Ansprechpartner_Email FROM Kunden";
+            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[1] = new SqlCeCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = this._commandCollection[0].CommandText + " WHERE (Kunden_Name = @Kunden_Name)";
+            this._commandCollection[1].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new SqlCeParameter("@Kunden_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2] = new SqlCeCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = this._commandCollection[0].CommandText + " WHERE (Kunden_Name = @Kunden_Name) AND (Kunden_Strasse = @Kunden_Strasse) AND (Kunden_PLZ = @Kunden_PLZ)";
+            this._commandCollection[2].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Kunden_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Kunden_Strasse", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Kunden_PLZ", System.Data.SqlDbType.NVarChar, 10, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[3] = new SqlCeCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = this._commandCollection[0].CommandText + " WHERE (Kunden_Index = @Kunden_Index)";
+            this._commandCollection[3].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new SqlCeParameter("@Kunden_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Current, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(MitezaDataSet.KundenDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        /// <summary>
+        /// A null name is sent as DBNull and so matches no row.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByKunden_Name(MitezaDataSet.KundenDataTable dataTable, string Kunden_Name) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((Kunden_Name == null)) {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = global::System.DBNull.Value;
+            }
+            else {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Kunden_Name));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByKunden_Name_Kunden_Strasse_Kunden_PLZ(MitezaDataSet.KundenDataTable dataTable, string Kunden_Name, string Kunden_Strasse, string Kunden_PLZ) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            if ((Kunden_Name == null)) {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = global::System.DBNull.Value;
+            }
+            else {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Kunden_Name));
+            }
+            if ((Kunden_Strasse == null)) {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = global::System.DBNull.Value;
+            }
+            else {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((string)(Kunden_Strasse));
+            }
+            if ((Kunden_PLZ == null)) {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[2])).Value = global::System.DBNull.Value;
+            }
+            else {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[2])).Value = ((string)(Kunden_PLZ));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByKunden_Index(MitezaDataSet.KundenDataTable dataTable, long Kunden_Index) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Kunden_Index));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(MitezaDataSet.KundenDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+    }
+}

@@ -1,0 +1,237 @@
+#pragma warning disable 1591
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+
+namespace Miteza {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    /// The fixed test sequences: the tables of Pruefablauf_varDataSet, with an English name
+    /// column Pruefung_Name_EN in Pruefung.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Pruefablauf_festDataSet : Pruefablauf_varDataSet {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Pruefablauf_festDataSet() {
+            this.DataSetName = "Pruefablauf_festDataSet";
+            this.Pruefung.Columns.Add(new global::System.Data.DataColumn("Pruefung_Name_EN", typeof(string), null, global::System.Data.MappingType.Element));
+        }
+    }
+}
+
+namespace Miteza.Pruefablauf_festDataSetTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public class PruefungTableAdapter : Component {
+        private SqlCeDataAdapter _adapter;
+        private SqlCeConnection _connection;
+        /// <summary>
+        /// Index 0 selects every row, 1 selects by Pruefung_ID, 2 by Pruefung_Name and 3 by
+        /// Pruefung_Name_EN; the Fill methods rely on this order.
+        /// </summary>
+        private SqlCeCommand[] _commandCollection;
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PruefungTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected SqlCeCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        /// <summary>
+        /// Pruefung_ID is the identity column: the insert leaves it out and the update finds the
+        /// row by its original value. The fixed sequences are never deleted, only flagged
+        /// Ungueltig.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new SqlCeDataAdapter();
+            System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Pruefung";
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.InsertCommand = new SqlCeCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [Pruefung] ([Pruefung_Name], [Pruefung_Name_EN], [Pruefung_Ablauf], [Ungueltig], [Pruefung_Nr]) " +
+                "VALUES (@p1, @p2, @p3, @p4, @p5)";
+            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Ablauf", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.Bit, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ungueltig", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Nr", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand = new SqlCeCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE [Pruefung] SET [Pruefung_Name] = @p1, [Pruefung_Name_EN] = @p2, [Pruefung_Ablauf] = @p3, [Ungueltig] = @p4, " +
+                "[Pruefung_Nr] = @p5 WHERE (([Pruefung_ID] = @p6))";
+            this._adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Ablauf", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.Bit, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ungueltig", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Nr", System.Data.DataRowVersion.Current, null));
+            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_ID", System.Data.DataRowVersion.Original, null));
+        }
+
+        /// <summary>
+        /// Points at the fixed-sequence database next to the program, as DBPruefablaufOpen does.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new SqlCeConnection();
+            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Pruefablauf_fest.sdf;"));
+        }
+
+        /// <summary>
+        /// The index and name queries return only rows where Ungueltig is 0; Fill returns every
+        /// row.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new SqlCeCommand[4];
+            this._commandCollection[0] = new SqlCeCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT Pruefung_ID, Pruefung_Name, Pruefung_Name_EN, Pruefung_Ablauf, Ungueltig, Pruefung_Nr FROM Pruefung";
+            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[1] = new SqlCeCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = this._commandCollection[0].CommandText + " WHERE (Pruefung_ID = @Pr_Index) AND (Ungueltig = 0)";
+            this._commandCollection[1].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new SqlCeParameter("@Pr_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_ID", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2] = new SqlCeCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = this._commandCollection[0].CommandText + " WHERE (Pruefung_Name = @Pr_Name) AND (Ungueltig = 0)";
+            this._commandCollection[2].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Pr_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[3] = new SqlCeCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = this._commandCollection[0].CommandText + " WHERE (Pruefung_Name_EN = @Pr_Name_EN) AND (Ungueltig = 0)";
+            this._commandCollection[3].CommandType = System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new SqlCeParameter("@Pr_Name_EN", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(MitezaDataSet.PruefungDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByPr_Index(MitezaDataSet.PruefungDataTable dataTable, long Pr_Index) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Pr_Index));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByPr_Name(MitezaDataSet.PruefungDataTable dataTable, string Pr_Name) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            if ((Pr_Name == null)) {
+                throw new global::System.ArgumentNullException("Pr_Name");
+            }
+            else {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Pr_Name));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillByPr_Name_EN(MitezaDataSet.PruefungDataTable dataTable, string Pr_Name_EN) {
+            this.Adapter.SelectCommand = this.CommandCollection[3];
+            if ((Pr_Name_EN == null)) {
+                throw new global::System.ArgumentNullException("Pr_Name_EN");
+            }
+            else {
+                ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Pr_Name_EN));
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(MitezaDataSet.PruefungDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+    }
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GrenzwerteTableAdapter : Miteza.MitezaDataSetTableAdapters.GrenzwerteTableAdapter {
+    }
+}
+
+#pragma warning restore 1591
