@@ -1892,8 +1892,8 @@ namespace Miteza
         }
         
         /// <summary>
-        /// The record is 1 flag byte plus 32 floats, 129 bytes. For instrument software versions
-        /// above "1.02" it grows by 5 floats, a UInt16 and a byte, to 152 bytes.
+        /// The record is 1 flag byte plus 33 floats, 133 bytes. For instrument software versions
+        /// above "1.02" it grows by 5 floats, a UInt16 and a byte, to 156 bytes.
         /// </summary>
         public int WriteKalibrDat( ref byte[] arr, int index, ref KalibrDat mwdat, bool mode )
         {

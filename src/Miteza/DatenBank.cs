@@ -487,9 +487,9 @@ namespace Miteza
             tbSchluesselReader.Close();
             db_con.Close();
 
-            // A null or unknown name falls back to the first customer; with an empty list,
-            // SelectedIndex = 0 throws and the method returns false.
-            if (kunde.Items.Contains(kunden_name))
+            // A null or unknown name falls back to the first customer (Items.Contains throws on
+            // null); with an empty list, SelectedIndex = 0 throws and the method returns false.
+            if (kunden_name != null && kunde.Items.Contains(kunden_name))
                kunde.Text = kunden_name;
             else
                kunde.SelectedIndex = 0;
@@ -850,11 +850,10 @@ namespace Miteza
                      {
                         case 2057:
                         case 3081:
-                        // No space comes before ORDER BY, as in the other appended SQL here.
                         case 5129: tbCommand.CommandText = "SELECT " + Konstanten.PR_ENG_NAME + " FROM Pruefung Where Pruefung_ID = " + pruefung_id.ToString() +
-                                                                                                                             "ORDER BY " + Konstanten.PR_ENG_NAME; break;
+                                                                                                                             " ORDER BY " + Konstanten.PR_ENG_NAME; break;
                         default: tbCommand.CommandText = "SELECT " + Konstanten.PR_NAME + " FROM Pruefung Where Pruefung_ID = " + pruefung_id.ToString() +
-                                                            "ORDER BY " + Konstanten.PR_NAME; break;
+                                                            " ORDER BY " + Konstanten.PR_NAME; break;
                      }
 
                      db_con.Open();
@@ -934,7 +933,7 @@ namespace Miteza
                         // table replaces one found in the fixed table.
                         tbCommand.CommandText = "SELECT " + Konstanten.PR_NAME + " FROM Pruefung Where Pruefung_ID = " +
                                                   pruefung_id.ToString() +
-                                                  "ORDER" + " BY " + Konstanten.PR_INDEX;
+                                                  " ORDER" + " BY " + Konstanten.PR_INDEX;
 
                         db_con.Open();
                         // fill the data set

@@ -36,7 +36,7 @@ namespace Miteza
         public static string DB_PR_FestName = "Pruefablauf_fest";
         public static string DB_PR_VarName = "Pruefablauf_var";
         public static string DB_LeerPathName = ApplicationPath + @"\";
-        public static string DB_PathName = DB_LW + @"\";
+        public static string DB_PathName = DB_LW + Path.DirectorySeparatorChar;
         /// <summary>
         /// The fixed and variable test sequence databases live next to the program, while
         /// DB_PathName points to the card.

@@ -294,11 +294,11 @@ namespace Miteza
                 myKundenRow = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(MainForm.myMitezaDB.DBCountKundenRow, comboBox_kunde.Text);
                 // The device is looked up by ident number together with the customer's
                 // Kunden_Index. The results are then searched by ident number, customer name and
-                // the chosen date. Convert.ToDateTime throws on a date text it cannot parse, and
-                // the catch below swallows that, so the result display simply does not open.
+                // the chosen date, taken from the list item itself: its text drops the fractions
+                // of a second the stored date keeps.
                 if (MainForm.myMitezaDB.DBGetZalsazoGeraete(ref tmpDat.GeraeteDat, comboBox_ident_nr.Text, Convert.ToInt32(myKundenRow["Kunden_Index"])) == true)
                 {
-                    if (MainForm.myMitezaDB.DBGetZalsazoErgebnisse(ref tmpDat, comboBox_ident_nr.Text, comboBox_kunde.Text, Convert.ToDateTime(comboBox_pruef_datum.Text)) == true)
+                    if (MainForm.myMitezaDB.DBGetZalsazoErgebnisse(ref tmpDat, comboBox_ident_nr.Text, comboBox_kunde.Text, (DateTime)comboBox_pruef_datum.SelectedItem) == true)
                     {
                         MainForm.myDaten.SetZalsazoDat(tmpDat);
                         MainForm.WaitCursorOn();

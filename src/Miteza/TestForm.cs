@@ -239,7 +239,7 @@ namespace Miteza
         private void Anzeigen()
         {
             label_mw.Text = Messwert().ToString(format);
-            label_zeit.Text = MainForm.myDaten.GetIstTestzeit().ToString() + " / " + MainForm.myDaten.GetSollTestzeit().ToString() + " s";
+            label_zeit.Text = MainForm.myDaten.GetIstTestzeit().ToString() + " / " + MainForm.myDaten.GetSollTestzeit().ToString();
         }
 
         /// <summary>

@@ -93,7 +93,9 @@ class Controller:
         self.lesen()
         self.laeuft, self.unbegrenzt, self.ist, self.spitze = time.time(), unbegrenzt, 0, {}
         for c in self.codes(name):
-            self.mw[c] = [0.0] * MW_ANZ[c]
+            alt, self.mw[c] = self.mw[c], [0.0] * MW_ANZ[c]
+            if c == 4:                            # RIso: the other positions' results stay
+                self.mw[4][3:] = alt[3:]
         self.sys |= 0x01
         self.messen()
 

@@ -60,13 +60,11 @@ namespace System.Data.SqlServerCe
       }
 
       // What the SQL Server Compact dialect of the given SQL has and SQLite lacks:
-      // CONVERT(DATETIME, 'dd.MM.yyyy', 104) becomes the stored text form 'yyyy-MM-dd 00:00:00',
-      // and a number glued to ORDER ("= 12ORDER BY") gets its space.
+      // CONVERT(DATETIME, 'dd.MM.yyyy', 104) becomes the stored text form 'yyyy-MM-dd 00:00:00'.
       static string SqliteText(string sql)
       {
-         sql = Regex.Replace(sql ?? "", "CONVERT\\s*\\(\\s*DATETIME\\s*,\\s*'(\\d\\d)\\.(\\d\\d)\\.(\\d{4})'\\s*,\\s*104\\s*\\)",
-                             "'$3-$2-$1 00:00:00'", RegexOptions.IgnoreCase);
-         return Regex.Replace(sql, "\\b(\\d+)(?=ORDER\\b)", "$1 ", RegexOptions.IgnoreCase);
+         return Regex.Replace(sql ?? "", "CONVERT\\s*\\(\\s*DATETIME\\s*,\\s*'(\\d\\d)\\.(\\d\\d)\\.(\\d{4})'\\s*,\\s*104\\s*\\)",
+                              "'$3-$2-$1 00:00:00'", RegexOptions.IgnoreCase);
       }
    }
 

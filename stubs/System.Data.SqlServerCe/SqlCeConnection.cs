@@ -32,7 +32,13 @@ namespace System.Data.SqlServerCe
       public override string ServerVersion { get { return sqlite.ServerVersion; } }
       public override ConnectionState State { get { return sqlite.State; } }
 
-      public override void Open() { sqlite.Open(); }
+      // The tables' foreign keys (ON DELETE CASCADE) hold in SQL Server Compact always, in SQLite
+      // only when switched on for the connection.
+      public override void Open()
+      {
+         sqlite.Open();
+         using (SqliteCommand befehl = new SqliteCommand("PRAGMA foreign_keys = ON", sqlite)) befehl.ExecuteNonQuery();
+      }
       public override void Close() { sqlite.Close(); }
       public override void ChangeDatabase(string databaseName) { sqlite.ChangeDatabase(databaseName); }
 

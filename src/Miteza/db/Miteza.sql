@@ -1,5 +1,7 @@
 -- Leere Kundendatenbank (Vorlage Miteza.sdf): Kunden, Geraete, Ergebnisse, variable Pruefablaeufe
 -- (Pruefung, Grenzwerte) und Systemdaten. SQL-Server-Compact-Typnamen, als SQLite-DDL lesbar.
+-- Ein geloeschter Kunde nimmt seine Geraete mit, ein Geraet seine Ergebnisse (DatenBank.DBDelKundeDB
+-- loescht nur die Kundenzeile).
 -- Erzeugen: sqlite3 Miteza.sdf < Miteza.sql
 CREATE TABLE Kunden (
    Kunden_Index INTEGER PRIMARY KEY AUTOINCREMENT, Kunden_Name nvarchar(50),
@@ -11,7 +13,8 @@ CREATE TABLE Kunden (
 );
 CREATE TABLE Geraete (
    Geraete_Index INTEGER PRIMARY KEY AUTOINCREMENT, Geraete_ID nvarchar(50),
-   Geraete_Kunden_Index bigint, Geraete_Bezeichnung nvarchar(50), Geraete_Bemerkung nvarchar(500),
+   Geraete_Kunden_Index bigint REFERENCES Kunden ON DELETE CASCADE,
+   Geraete_Bezeichnung nvarchar(50), Geraete_Bemerkung nvarchar(500),
    Geraete_Abteilung nvarchar(50), Geraete_Pruefablauf bigint, Geraete_Pruefoptionen int,
    Geraete_Pruefdatum datetime, Geraete_Pruefablauf_Name nvarchar(50),
    Geraete_Datum_Naechste_Pruefung datetime, Geraete_Pruefintervall int, Geraete_Nennleistung real,
@@ -20,7 +23,8 @@ CREATE TABLE Geraete (
    Geraete_U_Ausgang real
 );
 CREATE TABLE Ergebnisse (
-   Ergebnisse_Index INTEGER PRIMARY KEY AUTOINCREMENT, Ergebnisse_Geraete_Index bigint NOT NULL,
+   Ergebnisse_Index INTEGER PRIMARY KEY AUTOINCREMENT,
+   Ergebnisse_Geraete_Index bigint NOT NULL REFERENCES Geraete ON DELETE CASCADE,
    Ergebnisse_Datum datetime NOT NULL, Ergebnisse_Pruefablauf bigint,
    Ergebnisse_Auftragsnummer nvarchar(20), Ergebnisse_Messgeraet nvarchar(20),
    Ergebnisse_Pruefername nvarchar(50), Ergebnisse_Prueffirma nvarchar(100),
@@ -132,3 +136,6 @@ CREATE TABLE Systemdaten (
 -- MindestVersion_Pruefgeraet <= 100: DatenBank.DBZalsazoOpen nimmt die Datenbank an.
 INSERT INTO Systemdaten (Datenbankversion, MindestVersion_PC, MindestVersion_Pruefgeraet, AktuelleVersion_PC, AktuelleVersion_Pruefgeraet)
    VALUES (100, 100, 100, 100, 107);
+-- Variable Pruefablaeufe zaehlen ab 1000: DatenBank sucht eine Pruefung_ID in beiden Tabellen
+-- (Geraete_Pruefablauf_Index, Ablauf loeschen), die IDs der festen Ablaeufe duerfen nicht vorkommen.
+INSERT INTO sqlite_sequence (name, seq) VALUES ('Pruefung', 999);
