@@ -23,7 +23,7 @@ cd "$W"
 : > devices.pid
 bg() { "$@" >>devices.log 2>&1 & echo $! >>devices.pid; }
 warte() { n=0; while [ ! -e "$1" ] && [ $n -lt 50 ]; do sleep 0.1; n=$((n+1)); done; }
-rm -f COM3 COM3dev COM8 COM8dev COM2 COM2dev COM7
+rm -f COM3 COM3dev COM8 COM8dev COM2 COM2dev COM7 COM7.bt
 bg socat pty,raw,echo=0,link=COM3 pty,raw,echo=0,link=COM3dev
 bg socat pty,raw,echo=0,link=COM8 pty,raw,echo=0,link=COM8dev
 bg socat pty,raw,echo=0,link=COM2 pty,raw,echo=0,link=COM2dev

@@ -121,11 +121,13 @@ namespace InTheHand.Net.Ports
                 throw new IOException("Bluetooth device " + endPoint.Address + " not in range");
             if (!File.Exists(portName))
                 throw new IOException("port " + portName + " not reachable");
+            File.Create(portName + ".bt").Close();     // the virtual port exists: COM7: arrives
             return new BluetoothSerialPort { PortName = portName };
         }
 
         public void Close()
         {
+            if (PortName != null) File.Delete(PortName + ".bt");
             PortName = null;
         }
 

@@ -6,7 +6,8 @@
  *   lcid           the user default locale id (language and region)
  *   DIO1 .. DIO3   one byte: the digital I/O lines
  * Device notifications report a device as attached while its stand-in is present:
- *   COM7: ./COM7 (printer), COM8: ./COM8 (RFID reader), DSK2: ./SDCard (storage card),
+ *   COM7: ./COM7.bt (the virtual Bluetooth port of the printer, made by stubs/InTheHand.Net),
+ *   COM8: ./COM8 (RFID reader), DSK2: ./SDCard (storage card),
  *   bthusb: ./bluetooth.txt (Bluetooth radio, see stubs/InTheHand.Net).
  */
 #include <errno.h>
@@ -71,7 +72,7 @@ uint32_t SetSystemTime(const SYSTEMTIME *st) { return set_time(st, 0); }
 /* ---- device notifications: one queue, a DEVDETAIL message per change of a device ---- */
 
 static const struct { const char *name, *path; } devices[] = {
-    { "COM7:", "COM7" }, { "COM8:", "COM8" }, { "DSK2:", "SDCard" }, { "bthusb", "bluetooth.txt" },
+    { "COM7:", "COM7.bt" }, { "COM8:", "COM8" }, { "DSK2:", "SDCard" }, { "bthusb", "bluetooth.txt" },
 };
 #define NDEV (sizeof devices / sizeof devices[0])
 
