@@ -12,4 +12,4 @@ cd "$W"
 if ! xprop -root _NET_SUPPORTING_WM_CHECK 2>/dev/null | grep -q "window id"; then
   matchbox-window-manager -use_titlebar no & sleep 1
 fi
-LANG=de_DE.UTF-8 MONO_IOMAP=all LD_PRELOAD="$PWD/libptyshim.so" mono Miteza.exe
+LANG=de_DE.UTF-8 MONO_IOMAP=all LD_PRELOAD="$PWD/libptyshim.so $PWD/libcoredll.so" mono Miteza.exe

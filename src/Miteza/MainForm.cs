@@ -1040,9 +1040,10 @@ namespace Miteza
             transparentLabel_funkt.Visible = true;
             gradientFilledButton_kabel.Visible = true;
             transparentLabel_kabel.Visible = true;
-            // The visual inspection runs before the test panel is shown.
+            // The visual inspection runs before the test panel is shown; after an aborted one the
+            // class panel stays.
             button_sichtkontrolle_Click(this, System.EventArgs.Empty);
-            panel_man_test.Visible = true;
+            panel_man_test.Visible = (InfoFrm.DialogResult != DialogResult.Abort);
         }
         /// <summary>
         /// Same as sk1, but without the protective conductor and IPE tests.
@@ -1097,7 +1098,7 @@ namespace Miteza
             gradientFilledButton_kabel.Visible = true;
             transparentLabel_kabel.Visible = true;
             button_sichtkontrolle_Click(this, System.EventArgs.Empty);
-            panel_man_test.Visible = true;
+            panel_man_test.Visible = (InfoFrm.DialogResult != DialogResult.Abort);
         }
         /// <summary>
         /// Same as sk1, but only the insulation tests remain. This class button is only shown for
@@ -1150,7 +1151,7 @@ namespace Miteza
             gradientFilledButton_kabel.Visible = false;
             transparentLabel_kabel.Visible = false;
             button_sichtkontrolle_Click(this, System.EventArgs.Empty);
-            panel_man_test.Visible = true;
+            panel_man_test.Visible = (InfoFrm.DialogResult != DialogResult.Abort);
         }
         private void button_vde_701_702_Click(object sender, System.EventArgs e)
         {
@@ -1232,6 +1233,9 @@ namespace Miteza
                     AutoFrm.DasHauptfenster = this;
                 }
                 AutoFrm.ShowDialog();
+                // Leaving the automatic test ends automatic mode (SlStatus bit 2), so manual tests
+                // run the connection test again.
+                MainForm.myDaten.ClrSlStatus(2);
             }
             // Clears the wait cursor whether or not the form was opened, including the On call
             // above.

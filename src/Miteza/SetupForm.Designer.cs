@@ -30,6 +30,7 @@ namespace Miteza
 			}
 			panel_setup_auswahl.Visible = false;
 			tabSetup.Visible = true;
+			tabSetup_SelectedIndexChanged(this, EventArgs.Empty);	// gewählten Tab füllen, auch wenn der Index gleich bleibt
 			if (MainForm.setup_parameter != 6)
 			{
 				test_kenn = MainForm.myDaten.ByteArrayToString(MainForm.myDaten.GetTestKenner());
@@ -93,6 +94,7 @@ namespace Miteza
 			SetButtonBackEingabeSaveInfo();
 			panel_system_setup2.Visible = false;
 			tabSetup.Visible = true;
+			tabSetup_SelectedIndexChanged(this, EventArgs.Empty);	// gewählten Tab füllen, auch wenn der Index gleich bleibt
 			test_kenn = MainForm.myDaten.ByteArrayToString(MainForm.myDaten.GetTestKenner());
 			if (test_kenn != null)
 			{
@@ -557,21 +559,21 @@ namespace Miteza
 			Text = Texte.setup_frm_rfid_str_daten;
 			panel_bluetooth.Visible = false;
 			index_com_einst = 1;
-			if (comboBox_baudrate.Items.Contains(Convert.ToString(IniConfig.BaudrateScanerPort)))
+			if (comboBox_baudrate.Items.Contains(Convert.ToString(IniConfig.BaudrateRFIDPort)))
 			{
-				comboBox_baudrate.SelectedIndex = comboBox_baudrate.Items.IndexOf(Convert.ToString(IniConfig.BaudrateScanerPort));
+				comboBox_baudrate.SelectedIndex = comboBox_baudrate.Items.IndexOf(Convert.ToString(IniConfig.BaudrateRFIDPort));
 			}
-			if (comboBox_parity.Items.Contains(Convert.ToString(IniConfig.ParityScanerPort)))
+			if (comboBox_parity.Items.Contains(Convert.ToString(IniConfig.ParityRFIDPort)))
 			{
-				comboBox_parity.SelectedIndex = comboBox_parity.Items.IndexOf(Convert.ToString(IniConfig.ParityScanerPort));
+				comboBox_parity.SelectedIndex = comboBox_parity.Items.IndexOf(Convert.ToString(IniConfig.ParityRFIDPort));
 			}
-			if (comboBox_daten_bit.Items.Contains(Convert.ToString(IniConfig.DatenBitsScanerPort)))
+			if (comboBox_daten_bit.Items.Contains(Convert.ToString(IniConfig.DatenBitsRFIDPort)))
 			{
-				comboBox_daten_bit.SelectedIndex = comboBox_daten_bit.Items.IndexOf(Convert.ToString(IniConfig.DatenBitsScanerPort));
+				comboBox_daten_bit.SelectedIndex = comboBox_daten_bit.Items.IndexOf(Convert.ToString(IniConfig.DatenBitsRFIDPort));
 			}
-			if (comboBox_stop_bit.Items.Contains(Convert.ToString(IniConfig.StopBitsScanerPort)))
+			if (comboBox_stop_bit.Items.Contains(Convert.ToString(IniConfig.StopBitsRFIDPort)))
 			{
-				comboBox_stop_bit.SelectedIndex = comboBox_stop_bit.Items.IndexOf(Convert.ToString(IniConfig.StopBitsScanerPort));
+				comboBox_stop_bit.SelectedIndex = comboBox_stop_bit.Items.IndexOf(Convert.ToString(IniConfig.StopBitsRFIDPort));
 			}
 			SetButtonBackSaveInfo();
 			panel_system_setup1.Visible = false;
@@ -584,21 +586,21 @@ namespace Miteza
 			Text = Texte.setup_frm_pc_str_daten;
 			panel_bluetooth.Visible = false;
 			index_com_einst = 2;
-			if (comboBox_baudrate.Items.Contains(Convert.ToString(IniConfig.BaudrateScanerPort)))
+			if (comboBox_baudrate.Items.Contains(Convert.ToString(IniConfig.BaudratePcPort)))
 			{
-				comboBox_baudrate.SelectedIndex = comboBox_baudrate.Items.IndexOf(Convert.ToString(IniConfig.BaudrateScanerPort));
+				comboBox_baudrate.SelectedIndex = comboBox_baudrate.Items.IndexOf(Convert.ToString(IniConfig.BaudratePcPort));
 			}
-			if (comboBox_parity.Items.Contains(Convert.ToString(IniConfig.ParityScanerPort)))
+			if (comboBox_parity.Items.Contains(Convert.ToString(IniConfig.ParityPcPort)))
 			{
-				comboBox_parity.SelectedIndex = comboBox_parity.Items.IndexOf(Convert.ToString(IniConfig.ParityScanerPort));
+				comboBox_parity.SelectedIndex = comboBox_parity.Items.IndexOf(Convert.ToString(IniConfig.ParityPcPort));
 			}
-			if (comboBox_daten_bit.Items.Contains(Convert.ToString(IniConfig.DatenBitsScanerPort)))
+			if (comboBox_daten_bit.Items.Contains(Convert.ToString(IniConfig.DatenBitsPcPort)))
 			{
-				comboBox_daten_bit.SelectedIndex = comboBox_daten_bit.Items.IndexOf(Convert.ToString(IniConfig.DatenBitsScanerPort));
+				comboBox_daten_bit.SelectedIndex = comboBox_daten_bit.Items.IndexOf(Convert.ToString(IniConfig.DatenBitsPcPort));
 			}
-			if (comboBox_stop_bit.Items.Contains(Convert.ToString(IniConfig.StopBitsScanerPort)))
+			if (comboBox_stop_bit.Items.Contains(Convert.ToString(IniConfig.StopBitsPcPort)))
 			{
-				comboBox_stop_bit.SelectedIndex = comboBox_stop_bit.Items.IndexOf(Convert.ToString(IniConfig.StopBitsScanerPort));
+				comboBox_stop_bit.SelectedIndex = comboBox_stop_bit.Items.IndexOf(Convert.ToString(IniConfig.StopBitsPcPort));
 			}
 			SetButtonBackSaveInfo();
 			panel_system_setup1.Visible = false;

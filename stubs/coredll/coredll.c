@@ -5,6 +5,9 @@
  *   clock_offset   milliseconds the device clock runs ahead of the real clock (set time)
  *   lcid           the user default locale id (language and region)
  *   DIO1 .. DIO3   one byte: the digital I/O lines
+ * Loaded with LD_PRELOAD as well, it is the process's clock: gettimeofday, from which Mono takes
+ * DateTime.Now, gives the device clock (real clock plus clock_offset), as on the device, where
+ * SetLocalTime sets the clock that DateTime.Now reads.
  * Device notifications report a device as attached while its stand-in is present:
  *   COM7: ./COM7.bt (the virtual Bluetooth port of the printer, made by stubs/InTheHand.Net),
  *   COM8: ./COM8 (RFID reader), DSK2: ./SDCard (storage card),
@@ -17,6 +20,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/syscall.h>
 #include <sys/time.h>
 #include <time.h>
 #include <unistd.h>
@@ -25,19 +29,33 @@ typedef struct { uint16_t year, month, dayOfWeek, day, hour, minute, second, ms;
 
 /* ---- clock: real clock plus an offset kept in ./clock_offset ---- */
 
-static long long now_ms(void)
+/* The real clock, read past gettimeofday below. */
+static long long real_us(void)
 {
-    struct timeval tv;
-    gettimeofday(&tv, NULL);
-    return tv.tv_sec * 1000LL + tv.tv_usec / 1000;
+    struct timespec ts;
+    syscall(SYS_clock_gettime, CLOCK_REALTIME, &ts);
+    return ts.tv_sec * 1000000LL + ts.tv_nsec / 1000;
 }
 
+static long long now_ms(void) { return real_us() / 1000; }
+
+/* Read on every call (open/read: also safe where the runtime reads the clock in a signal handler). */
 static long long read_offset(void)
 {
-    long long off = 0;
-    FILE *f = fopen("clock_offset", "r");
-    if (f) { if (fscanf(f, "%lld", &off) != 1) off = 0; fclose(f); }
-    return off;
+    char buf[32] = {0};
+    int e = errno, fd = open("clock_offset", O_RDONLY);
+    ssize_t n = fd < 0 ? 0 : read(fd, buf, sizeof buf - 1);
+    if (fd >= 0) close(fd);
+    errno = e;  /* a clock read leaves errno as it was */
+    return n > 0 ? strtoll(buf, NULL, 10) : 0;
+}
+
+int gettimeofday(struct timeval *restrict tv, void *restrict tz)
+{
+    long long us = real_us() + read_offset() * 1000;
+    tv->tv_sec = us / 1000000;
+    tv->tv_usec = us % 1000000;
+    return 0;
 }
 
 static void get_time(SYSTEMTIME *st, int local)
