@@ -645,9 +645,6 @@ namespace Miteza
 
                 MainForm.TestFrm.form_in_aktion = false;
                 MainForm.TestFrm.ShowDialog();
-                // Lets this form be active again before it closes, so its next ShowDialog raises
-                // Activated (which enables Start); Mono activates it only after a window-manager reply.
-                MainForm.myTime.Delay(250);
                 // Setting DialogResult on a modal form closes it, so InfoForm hands the TestForm
                 // result back to its caller.
                 DialogResult = MainForm.TestFrm.DialogResult;

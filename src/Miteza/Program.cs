@@ -27,6 +27,7 @@ namespace Miteza
             // Advances one step only after both settings files are read.
             frmSplash.IncProgressBar();
 
+            Application.AddMessageFilter(new MonoAktivierung());   //Mono-Anbindung: Activated/Deactivate der Forms
             Application.Run(new MainForm());    //Anzeigen des MainForm
         }
     }

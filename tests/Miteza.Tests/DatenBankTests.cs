@@ -19,6 +19,8 @@ namespace Miteza.Tests
         public static readonly List<string> Meldungen = new List<string>();
         public static DialogResult Antwort = DialogResult.Yes;
 
+        static Programm() { Application.AddMessageFilter(new MonoAktivierung()); }     // wie Program.Main
+
         public Programm()
         {
             string ausgabe = Path.Combine(Konstanten.ApplicationPath, "../../../../../src/bin/Debug/net48");
