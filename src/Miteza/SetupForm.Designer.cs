@@ -92,6 +92,7 @@ namespace Miteza
 			}
 			Text = Texte.setup_frm_grenzwerte_str;
 			SetButtonBackEingabeSaveInfo();
+			save_panel_name = panel_system_setup2.Name;	// Speichern und Zurück gehören zu System-Setup 2
 			panel_system_setup2.Visible = false;
 			tabSetup.Visible = true;
 			tabSetup_SelectedIndexChanged(this, EventArgs.Empty);	// gewählten Tab füllen, auch wenn der Index gleich bleibt
