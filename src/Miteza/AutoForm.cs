@@ -1232,6 +1232,7 @@ namespace Miteza
             // The scanner and RFID readers deliver to this form only while it is active.
             // Deactivate clears the references.
             MainForm.myScanerPort.myAutoForm = this;
+            MainForm.myPcPort.myAutoForm = this;
             MainForm.myRfid.myAutoForm = this;
             // Default test options are reset only on the first activation after entering. Back
             // clears the flag again.
@@ -1245,6 +1246,7 @@ namespace Miteza
         private void AutoForm_Deactivate(object sender, EventArgs e)
         {
             MainForm.myScanerPort.myAutoForm = null;
+            MainForm.myPcPort.myAutoForm = null;
             MainForm.myRfid.myAutoForm = null;
             System.Windows.Forms.Application.DoEvents();
         }
@@ -1275,6 +1277,7 @@ namespace Miteza
             selekt_maske_pr_ablauf = 0;
             button_neues_geraet = false;
             MainForm.myScanerPort.myAutoForm = this;
+            MainForm.myPcPort.myAutoForm = this;
             MainForm.myRfid.myAutoForm = this;
             comboBox_ident_nr.Focus();
         }
@@ -1290,6 +1293,7 @@ namespace Miteza
                 gradientFilledButton_back.Enabled = false;
                 SetGrundstellungIdentAuswahl();
                 MainForm.myScanerPort.myAutoForm = null;
+                MainForm.myPcPort.myAutoForm = null;
                 MainForm.myRfid.myAutoForm = null;
                 form_in_aktion = false;
                 this.DialogResult = DialogResult.Abort;

@@ -109,6 +109,7 @@ namespace Miteza
             // The scanner and RFID reader deliver their results to whichever form is registered
             // here; registering on activation lets scanned IDs reach this screen.
             MainForm.myScanerPort.myPrueflingsAuswahlForm = this;
+            MainForm.myPcPort.myPrueflingsAuswahlForm = this;
             MainForm.myRfid.myPrueflingsAuswahlForm = this;
 
             // form_in_aktion stays true until the form is closed with Back or Save, so a later
@@ -128,6 +129,7 @@ namespace Miteza
             // Unregister while inactive so scans and RFID reads are not handled by a form in the
             // background.
             MainForm.myScanerPort.myPrueflingsAuswahlForm = null;
+            MainForm.myPcPort.myPrueflingsAuswahlForm = null;
             MainForm.myRfid.myPrueflingsAuswahlForm = null;
             System.Windows.Forms.Application.DoEvents();
         }
@@ -388,6 +390,7 @@ namespace Miteza
                     // Cleared so the next activation starts on the selection panel again.
                     form_in_aktion = false;
                     MainForm.myScanerPort.myPrueflingsAuswahlForm = null;
+                    MainForm.myPcPort.myPrueflingsAuswahlForm = null;
                     MainForm.myRfid.myPrueflingsAuswahlForm = null;
                     base.DialogResult = DialogResult.Abort;
 
@@ -563,6 +566,7 @@ namespace Miteza
             this.panel_new_kunde.Visible = false;
             this.SetButtonBackEingabeInfo();
             MainForm.myScanerPort.myPrueflingsAuswahlForm = this;
+            MainForm.myPcPort.myPrueflingsAuswahlForm = this;
             MainForm.myRfid.myPrueflingsAuswahlForm = this;
         }
 

@@ -222,6 +222,9 @@ namespace Miteza
         if (MainForm.myDeviceNotifications.Bt && BluetoothPort.VirtualPort == null && port_name == "COM7")
           BluetoothPort.CreateVitualPort("COM7", IniConfig.BTDeviceAdresseDruckerPort, IniConfig.BTDevicePinCodeDruckerPort);
 
+        // ein schon offener Port (COM7: gemeldet) wird ersetzt und bleibt offen
+        bool offen = SerDruckerPort != null && SerDruckerPort.IsOpen;
+        if (offen) SerDruckerPort.Close();
         SerDruckerPort = new SerialPort(port_name,
                                         IniConfig.BaudrateDruckerPort,
                                         IniConfig.ParityDruckerPort,
@@ -230,6 +233,7 @@ namespace Miteza
         SerDruckerPort.DataReceived += new SerialDataReceivedEventHandler(OnSerialDataReceived);
         SerDruckerPort.PinChanged += new SerialPinChangedEventHandler(OnSerialPinChanged);
         SerDruckerPort.ErrorReceived += new SerialErrorReceivedEventHandler(OnSerialErrorReceived);
+        if (offen) SerDruckerPort.Open();
         // nur, wenn Portname und Standardwert nicht in INI-File: change 11.12.2019
         if (port_name != IniConfig.PortNameDruckerPort) IniConfig.PortNameDruckerPort = port_name;
       }// end try

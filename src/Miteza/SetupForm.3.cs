@@ -235,6 +235,7 @@ namespace Miteza
             // Registers this form with the scanner and RFID ports so scan results reach it.
             // Deactivate clears these references and Activated sets them again.
             MainForm.myScanerPort.mySetupForm = this;
+            MainForm.myPcPort.mySetupForm = this;
             MainForm.myRfid.mySetupForm = this;
             MainForm.WaitCursorClr();
         }
@@ -250,6 +251,7 @@ namespace Miteza
             gradientFilledButton_back.Visible = true;
 
             MainForm.myScanerPort.mySetupForm = this;
+            MainForm.myPcPort.mySetupForm = this;
             MainForm.myRfid.mySetupForm = this;
 
             // The database is re-read only when the storage card is present and a change has been
@@ -272,6 +274,7 @@ namespace Miteza
         private void SetupForm_Deactivate(object sender, System.EventArgs e)
         {
             MainForm.myScanerPort.mySetupForm = null;
+            MainForm.myPcPort.mySetupForm = null;
             MainForm.myRfid.mySetupForm = null;
             
             // Processes pending messages before the next form takes over.
@@ -303,6 +306,7 @@ namespace Miteza
             comboBox_ident_nr.Focus();
 
             MainForm.myScanerPort.mySetupForm = this;
+            MainForm.myPcPort.mySetupForm = this;
             MainForm.myRfid.mySetupForm = this;
         }
 

@@ -158,13 +158,44 @@ namespace Miteza.Tests
             }
         }
 
-        // Messwerte > Drucken (MessWertAnzeige): Port auf, Drucker einstellen, Text, Port zu
+        // PC-Verbindung statt Scanner an COM2 (InitRS232Port): eine Zeile STX ... ETX kommt als Ident-Nr. an
+        [Fact]
+        public void PcZeileKommtAlsIdentNrAn()
+        {
+            File.Copy(Path.Combine(Geraete.Ordner, "Miteza.sdf"), Path.Combine(Konstanten.LW_StorageCard, "Pc.sdf"), true);
+            IniConfig.DatenbankName = "Pc";
+            Programm.Antwort = DialogResult.Yes;
+            MainForm.myDaten.ClrSysEinstellung(Daten.SYSOPT_SERIELLE_SCHNITTST2);
+            MainForm.myDaten.SetSysEinstellung(Daten.SYSOPT_COM_SERVER);
+            MainForm.InitRS232Port();
+            try
+            {
+                using (PrueflingsAuswahl frm = new PrueflingsAuswahl())
+                {
+                    frm.Show();
+                    Assert.True(Warten(() => MainForm.myPcPort.myPrueflingsAuswahlForm == frm));
+                    Senden("COM2dev", Encoding.ASCII.GetBytes("\x02G-4712\x03\n"));
+                    Control ident = frm.Controls.Find("textBox_ger_ident_nr", true)[0];
+                    Assert.True(Warten(() => ident.Text == "G-4712"));
+                }
+            }
+            finally
+            {
+                MainForm.myDaten.ClrSysEinstellung(Daten.SYSOPT_COM_SERVER);
+                MainForm.myDaten.SetSysEinstellung(Daten.SYSOPT_SERIELLE_SCHNITTST2);
+                MainForm.InitRS232Port();
+            }
+        }
+
+        // Messwerte > Drucken (MessWertAnzeige): Port auf, Drucker einstellen, Text, Port zu; der
+        // schon gemeldete Port (COM7:) bleibt offen, wenn MainForm_Load ihn danach neu anlegt
         [Fact]
         public void GedrucktesLandetImDrucker()
         {
             string datei = Path.Combine(Geraete.Ordner, "drucker.txt");
             long vorher = new FileInfo(datei).Length;
             MainForm.myDruckerPort.OpenDruckerPort();
+            MainForm.myDruckerPort.InitDruckerPort("");
             Assert.True(MainForm.myDruckerPort.IsOpen);
             MainForm.myDrucker.Init();
             MainForm.myDrucker.WriteString("Prüfung gut, R = 0,12 Ω\r\n");
