@@ -400,6 +400,11 @@ namespace Miteza
             MainForm.myPcPort.ClosePcPort();
             MainForm.myPcPort.Dispose();
 
+            // Mono-Anbindung: Mono ruft beim Beenden auch die Finalizer noch gemerkter Forms auf
+            // (~Form -> Dispose ohne X-Anzeige); sie werden daher hier freigegeben.
+            foreach (Form frm in new Form[] { egFrm, setupFrm, InfoFrm, KalibrFrm, AutoFrm, PrueflAuswahlFrm, MessWertAnzeigeFrm, TestFrm })
+                if (frm != null) frm.Dispose();
+
             // Explorer is started last so the device shell is back after the program ends.
             DeviceNotificationsThread.StopThread();
 

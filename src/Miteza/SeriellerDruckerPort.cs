@@ -218,8 +218,9 @@ namespace Miteza
         if (port_name == "") port_name = IniConfig.PortNameDruckerPort;
 
         // The virtual Bluetooth port is created once, only for COM7 and only when Bluetooth is
-        // reported present.
-        if (MainForm.myDeviceNotifications.Bt && BluetoothPort.VirtualPort == null && port_name == "COM7")
+        // reported present. VirtualPort is asked first: the Bluetooth report at start comes while
+        // MainForm.myDeviceNotifications is still being built, after the port was created.
+        if (BluetoothPort.VirtualPort == null && MainForm.myDeviceNotifications.Bt && port_name == "COM7")
           BluetoothPort.CreateVitualPort("COM7", IniConfig.BTDeviceAdresseDruckerPort, IniConfig.BTDevicePinCodeDruckerPort);
 
         // ein schon offener Port (COM7: gemeldet) wird ersetzt und bleibt offen
