@@ -1481,6 +1481,7 @@ namespace Miteza
         private void button_drucken_Click(object sender, EventArgs e)
         {
             // A barcode is printed only for a non-empty ID. The line feeds are always sent.
+            MainForm.myDruckerPort.OpenDruckerPort();     // nach der Messwertanzeige ist der Port zu
             if (textBox_ger_ident_nr.Text != "") MainForm.myDrucker.BarCode(textBox_ger_ident_nr.Text);
             MainForm.myDrucker.WriteString("\n\n\n");
         }

@@ -187,13 +187,27 @@ namespace Miteza.Tests
             }
         }
 
+        // neue Bytes in drucker.txt hinter der Länge vorher
+        static byte[] Gedruckt(long vorher, int anzahl)
+        {
+            string datei = Path.Combine(Geraete.Ordner, "drucker.txt");
+            byte[] neu = null;
+            Assert.True(Warten(delegate
+            {
+                byte[] alle = File.ReadAllBytes(datei);
+                neu = new byte[alle.Length - vorher];
+                Array.Copy(alle, vorher, neu, 0, neu.Length);
+                return neu.Length >= anzahl;
+            }));
+            return neu;
+        }
+
         // Messwerte > Drucken (MessWertAnzeige): Port auf, Drucker einstellen, Text, Port zu; der
         // schon gemeldete Port (COM7:) bleibt offen, wenn MainForm_Load ihn danach neu anlegt
         [Fact]
         public void GedrucktesLandetImDrucker()
         {
-            string datei = Path.Combine(Geraete.Ordner, "drucker.txt");
-            long vorher = new FileInfo(datei).Length;
+            long vorher = new FileInfo(Path.Combine(Geraete.Ordner, "drucker.txt")).Length;
             MainForm.myDruckerPort.OpenDruckerPort();
             MainForm.myDruckerPort.InitDruckerPort("");
             Assert.True(MainForm.myDruckerPort.IsOpen);
@@ -202,15 +216,24 @@ namespace Miteza.Tests
             MainForm.myDruckerPort.CloseDruckerPort();
 
             byte[] erwartet = Encoding.GetEncoding(28591).GetBytes("\x1BX\x04" + "9600,N,8,1\x1BX\x0b´\0Pr\x81" + "fung gut, R = 0,12 \xea\r\n");
-            byte[] neu = null;
-            Assert.True(Warten(delegate
+            Assert.Equal(erwartet, Gedruckt(vorher, erwartet.Length));
+        }
+
+        // Automatik > Drucken bei geschlossenem Port (nach der Messwertanzeige): Barcode der Ident-Nr.
+        [Fact]
+        public void AutomatikDrucktBarcode()
+        {
+            long vorher = new FileInfo(Path.Combine(Geraete.Ordner, "drucker.txt")).Length;
+            MainForm.myDruckerPort.CloseDruckerPort();
+            using (AutoForm frm = new AutoForm())
             {
-                byte[] alle = File.ReadAllBytes(datei);
-                neu = new byte[alle.Length - vorher];
-                Array.Copy(alle, vorher, neu, 0, neu.Length);
-                return neu.Length >= erwartet.Length;
-            }));
-            Assert.Equal(erwartet, neu);
+                frm.Controls.Find("textBox_ger_ident_nr", true)[0].Text = "4711";
+                Control taste = frm.Controls.Find("gradientFilledButton_drucken", true)[0];
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(taste, new object[] { EventArgs.Empty });
+            }
+            byte[] erwartet = Encoding.ASCII.GetBytes("\x1Dhd\x1Dw\x02\x1DH\x02\x1Dk\x04" + "4711\0\n\n\n");
+            Assert.Equal(erwartet, Gedruckt(vorher, erwartet.Length));
+            MainForm.myDruckerPort.CloseDruckerPort();
         }
     }
 }
