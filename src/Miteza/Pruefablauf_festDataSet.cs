@@ -34,68 +34,14 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
     ///</summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public class PruefungTableAdapter : Component {
-        private SqlCeDataAdapter _adapter;
-        private SqlCeConnection _connection;
-        /// <summary>
-        /// Index 0 selects every row, 1 selects by Pruefung_ID, 2 by Pruefung_Name and 3 by
-        /// Pruefung_Name_EN; the Fill methods rely on this order.
-        /// </summary>
-        private SqlCeCommand[] _commandCollection;
-        private bool _clearBeforeFill;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public PruefungTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private SqlCeDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal SqlCeConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this.InitConnection();
-                }
-                return this._connection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected SqlCeCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
-            }
-        }
-
+    public class PruefungTableAdapter : Miteza.MitezaDataSetTableAdapters.TableAdapterBasis {
         /// <summary>
         /// Pruefung_ID is the identity column: the insert leaves it out and the update finds the
         /// row by its original value. The fixed sequences are never deleted, only flagged
         /// Ungueltig.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
+        protected override void InitAdapter() {
             this._adapter = new SqlCeDataAdapter();
             System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
@@ -124,21 +70,19 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_ID", System.Data.DataRowVersion.Original, null));
         }
 
-        /// <summary>
-        /// Points at the fixed-sequence database next to the program, as DBPruefablaufOpen does.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitConnection() {
-            this._connection = new SqlCeConnection();
-            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Pruefablauf_fest.sdf;"));
+        // the fixed-sequence database next to the program, as DBPruefablaufOpen does
+        protected override string Vorlage {
+            get { return "Pruefablauf_fest.sdf"; }
         }
 
         /// <summary>
+        /// Index 0 selects every row, 1 selects by Pruefung_ID, 2 by Pruefung_Name and 3 by
+        /// Pruefung_Name_EN; the Fill methods rely on this order.
         /// The index and name queries return only rows where Ungueltig is 0; Fill returns every
         /// row.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
+        protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[4];
             this._commandCollection[0] = new SqlCeCommand();
             this._commandCollection[0].Connection = this.Connection;
@@ -164,22 +108,14 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(MitezaDataSet.PruefungDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int FillByPr_Index(MitezaDataSet.PruefungDataTable dataTable, long Pr_Index) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Pr_Index));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -191,11 +127,7 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
             else {
                 ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Pr_Name));
             }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -207,22 +139,7 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
             else {
                 ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Pr_Name_EN));
             }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(MitezaDataSet.PruefungDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
+            return this.Fuellen(dataTable);
         }
     }
     

@@ -11,68 +11,14 @@ namespace Miteza.MitezaDataSetTableAdapters {
     ///</summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public class ErgebnisseTableAdapter : Component {
-        private SqlCeDataAdapter _adapter;
-        private SqlCeConnection _connection;
-        /// <summary>
-        /// Index 0 selects every row, 1 selects the results of one device and 2 those of one
-        /// device at one date; the Fill methods rely on this order.
-        /// </summary>
-        private SqlCeCommand[] _commandCollection;
-        private bool _clearBeforeFill;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public ErgebnisseTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private SqlCeDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal SqlCeConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this.InitConnection();
-                }
-                return this._connection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected SqlCeCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
-            }
-        }
-
+    public class ErgebnisseTableAdapter : TableAdapterBasis {
         /// <summary>
         /// Results are only ever added, so the adapter has an insert command alone. It names every
         /// column of the typed table but the identity Ergebnisse_Index, as @p1, @p2, ... in column
         /// order.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
+        protected override void InitAdapter() {
             this._adapter = new SqlCeDataAdapter();
             System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
@@ -115,17 +61,11 @@ namespace Miteza.MitezaDataSetTableAdapters {
         }
 
         /// <summary>
-        /// Points at the empty template next to the program; DatenBank sets the card database
-        /// before any query.
+        /// Index 0 selects every row, 1 selects the results of one device and 2 those of one
+        /// device at one date; the Fill methods rely on this order.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitConnection() {
-            this._connection = new SqlCeConnection();
-            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
+        protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[3];
             this._commandCollection[0] = new SqlCeCommand();
             this._commandCollection[0].Connection = this.Connection;
@@ -147,22 +87,14 @@ namespace Miteza.MitezaDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(MitezaDataSet.ErgebnisseDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int FillByGeraete_Index(MitezaDataSet.ErgebnisseDataTable dataTable, long Geraete_Index) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Geraete_Index));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -170,22 +102,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
             this.Adapter.SelectCommand = this.CommandCollection[2];
             ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Geraete_Index));
             ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((global::System.DateTime)(Ergebnisse_Datum));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(MitezaDataSet.ErgebnisseDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
+            return this.Fuellen(dataTable);
         }
     }
 }

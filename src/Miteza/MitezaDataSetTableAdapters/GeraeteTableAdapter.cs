@@ -11,67 +11,13 @@ namespace Miteza.MitezaDataSetTableAdapters {
     ///</summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public class GeraeteTableAdapter : Component {
-        private SqlCeDataAdapter _adapter;
-        private SqlCeConnection _connection;
-        /// <summary>
-        /// Index 0 selects every row, 1 selects by Geraete_ID and customer index; 2 and 3 count
-        /// the devices of a customer and those with one ID of a customer.
-        /// </summary>
-        private SqlCeCommand[] _commandCollection;
-        private bool _clearBeforeFill;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public GeraeteTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private SqlCeDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal SqlCeConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this.InitConnection();
-                }
-                return this._connection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected SqlCeCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
-            }
-        }
-
+    public class GeraeteTableAdapter : TableAdapterBasis {
         /// <summary>
         /// Geraete_Index is the identity column: the insert leaves it out, update and delete find
         /// the row by its original value.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
+        protected override void InitAdapter() {
             this._adapter = new SqlCeDataAdapter();
             System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
@@ -141,17 +87,11 @@ namespace Miteza.MitezaDataSetTableAdapters {
         }
 
         /// <summary>
-        /// Points at the empty template next to the program; DatenBank sets the card database
-        /// before any query.
+        /// Index 0 selects every row, 1 selects by Geraete_ID and customer index; 2 and 3 count
+        /// the devices of a customer and those with one ID of a customer.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitConnection() {
-            this._connection = new SqlCeConnection();
-            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
+        protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[4];
             this._commandCollection[0] = new SqlCeCommand();
             this._commandCollection[0].Connection = this.Connection;
@@ -183,11 +123,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(MitezaDataSet.GeraeteDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -200,11 +136,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
                 ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Geraete_ID));
             }
             ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[1])).Value = ((long)(Geraete_Kunden_Index));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -254,17 +186,6 @@ namespace Miteza.MitezaDataSetTableAdapters {
             else {
                 return new global::System.Nullable<int>(global::System.Convert.ToInt32(returnValue));
             }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(MitezaDataSet.GeraeteDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
         }
     }
 }

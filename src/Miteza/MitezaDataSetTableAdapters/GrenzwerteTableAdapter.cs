@@ -11,67 +11,14 @@ namespace Miteza.MitezaDataSetTableAdapters {
     ///</summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public class GrenzwerteTableAdapter : Component {
-        private SqlCeDataAdapter _adapter;
-        private SqlCeConnection _connection;
-        /// <summary>
-        /// Index 0 selects the limit values of one test sequence by its Pruefung_Index.
-        /// </summary>
-        private SqlCeCommand[] _commandCollection;
-        private bool _clearBeforeFill;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public GrenzwerteTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private SqlCeDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal SqlCeConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this.InitConnection();
-                }
-                return this._connection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected SqlCeCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
-            }
-        }
-
+    public class GrenzwerteTableAdapter : TableAdapterBasis {
         /// <summary>
         /// Grenzwerte_Index is the identity column: the insert leaves it out and the update finds
         /// the row by its original value. Both commands name every other column of the typed
         /// table, as @p1, @p2, ... in column order.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
+        protected override void InitAdapter() {
             this._adapter = new SqlCeDataAdapter();
             System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
@@ -102,17 +49,10 @@ namespace Miteza.MitezaDataSetTableAdapters {
         }
 
         /// <summary>
-        /// Points at the empty template next to the program; DatenBank sets the database of the
-        /// fixed or variable sequences before any query.
+        /// Index 0 selects the limit values of one test sequence by its Pruefung_Index.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitConnection() {
-            this._connection = new SqlCeConnection();
-            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
+        protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[1];
             this._commandCollection[0] = new SqlCeCommand();
             this._commandCollection[0].Connection = this.Connection;
@@ -125,22 +65,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
         public virtual int FillByPr_Index(MitezaDataSet.GrenzwerteDataTable dataTable, long Pr_Index) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Pr_Index));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(MitezaDataSet.GrenzwerteDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
+            return this.Fuellen(dataTable);
         }
     }
 }

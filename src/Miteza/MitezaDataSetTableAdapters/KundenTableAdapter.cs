@@ -11,67 +11,13 @@ namespace Miteza.MitezaDataSetTableAdapters {
     ///</summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.DataObjectAttribute(true)]
-    public class KundenTableAdapter : Component {
-        private SqlCeDataAdapter _adapter;
-        private SqlCeConnection _connection;
-        /// <summary>
-        /// Index 0 selects every row, 1 selects by Kunden_Name, 2 by name, street and postal code
-        /// and 3 by Kunden_Index; the Fill methods rely on this order.
-        /// </summary>
-        private SqlCeCommand[] _commandCollection;
-        private bool _clearBeforeFill;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public KundenTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private SqlCeDataAdapter Adapter {
-            get {
-                if ((this._adapter == null)) {
-                    this.InitAdapter();
-                }
-                return this._adapter;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal SqlCeConnection Connection {
-            get {
-                if ((this._connection == null)) {
-                    this.InitConnection();
-                }
-                return this._connection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        protected SqlCeCommand[] CommandCollection {
-            get {
-                if ((this._commandCollection == null)) {
-                    this.InitCommandCollection();
-                }
-                return this._commandCollection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
-            }
-        }
-
+    public class KundenTableAdapter : TableAdapterBasis {
         /// <summary>
         /// Kunden_Index is the identity column: the insert leaves it out, update and delete find
         /// the row by its original value.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitAdapter() {
+        protected override void InitAdapter() {
             this._adapter = new SqlCeDataAdapter();
             System.Data.Common.DataTableMapping tableMapping = new System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
@@ -122,17 +68,11 @@ namespace Miteza.MitezaDataSetTableAdapters {
         }
 
         /// <summary>
-        /// Points at the empty template next to the program; DatenBank sets the card database
-        /// before any query.
+        /// Index 0 selects every row, 1 selects by Kunden_Name, 2 by name, street and postal code
+        /// and 3 by Kunden_Index; the Fill methods rely on this order.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitConnection() {
-            this._connection = new SqlCeConnection();
-            this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\Miteza.sdf;"));
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void InitCommandCollection() {
+        protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[4];
             this._commandCollection[0] = new SqlCeCommand();
             this._commandCollection[0].Connection = this.Connection;
@@ -161,11 +101,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(MitezaDataSet.KundenDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         /// <summary>
@@ -180,11 +116,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
             else {
                 ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((string)(Kunden_Name));
             }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -208,33 +140,14 @@ namespace Miteza.MitezaDataSetTableAdapters {
             else {
                 ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[2])).Value = ((string)(Kunden_PLZ));
             }
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Fuellen(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int FillByKunden_Index(MitezaDataSet.KundenDataTable dataTable, long Kunden_Index) {
             this.Adapter.SelectCommand = this.CommandCollection[3];
             ((SqlCeParameter)(this.Adapter.SelectCommand.Parameters[0])).Value = ((long)(Kunden_Index));
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(MitezaDataSet.KundenDataTable dataTable) {
-            return this.Adapter.Update(dataTable);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Update(global::System.Data.DataRow dataRow) {
-            return this.Adapter.Update(new global::System.Data.DataRow[] {
-                        dataRow});
+            return this.Fuellen(dataTable);
         }
     }
 }

@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlServerCe;
+
+namespace Miteza.MitezaDataSetTableAdapters {
+    /// <summary>
+    /// Gemeinsamer Teil der Tabellenadapter: Adapter, Verbindung und Befehle werden beim ersten
+    /// Gebrauch angelegt. Die Verbindung zeigt auf die leere Vorlage neben dem Programm; DatenBank
+    /// setzt die Datenbank vor jeder Abfrage.
+    /// </summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public abstract class TableAdapterBasis : Component {
+        protected SqlCeDataAdapter _adapter;
+        private SqlCeConnection _connection;
+        protected SqlCeCommand[] _commandCollection;
+
+        public TableAdapterBasis() {
+            this.ClearBeforeFill = true;
+        }
+
+        protected SqlCeDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new SqlCeConnection();
+                    this._connection.ConnectionString = ("Data Source =" + (Konstanten.ApplicationPath + "\\" + this.Vorlage + ";"));
+                }
+                return this._connection;
+            }
+        }
+
+        protected SqlCeCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        public bool ClearBeforeFill { get; set; }
+
+        // Datenbankdatei neben dem Programm, auf die die Verbindung zuerst zeigt
+        protected virtual string Vorlage {
+            get { return "Miteza.sdf"; }
+        }
+
+        protected abstract void InitAdapter();
+
+        protected abstract void InitCommandCollection();
+
+        // liest mit dem gesetzten SelectCommand in die Tabelle
+        protected int Fuellen(DataTable dataTable) {
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+
+        public virtual int Update(DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        public virtual int Update(DataRow dataRow) {
+            return this.Adapter.Update(new DataRow[] { dataRow });
+        }
+    }
+}
