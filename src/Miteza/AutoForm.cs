@@ -2624,6 +2624,9 @@ namespace Miteza
                 {
                     // Datenstatus der Datenbank abfragen
                     ReadDatenbank();
+                    // After a search the list holds only the hits: the whole list of the customer.
+                    if (!comboBox_ident_nr.Items.Contains(ident_nr))
+                        FindIdentNr("");
                     if (MainForm.myMitezaDB.DBFindZalsazoGeraete_ID(ident_nr) > 0)
                     {
                         if ((this.comboBox_ident_nr.Items.Contains(ident_nr)) == true)

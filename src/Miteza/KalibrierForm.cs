@@ -571,6 +571,8 @@ namespace Miteza
       kalibr_schleife_ready = false;
       KalibrSchleife.Abort();
       KalibrSchleife.Join();
+      // die Prüfschleife hält den Status wieder aktuell
+      MainForm.TestFrm.kalibr_aktiv = false;
     }
 
     /// <summary>

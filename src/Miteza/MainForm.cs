@@ -1274,6 +1274,9 @@ namespace Miteza
 
             if (InfoFrm.DialogResult == DialogResult.Abort)
             {
+                // as Back from the test panel: the standard's title and no class bit remain
+                this.Text = myDaten.CheckGerPruefAblauf(Daten.PR_ABLAUF_751) ? Texte.main_frm_vde_751_str : Texte.main_frm_vde_701_702_str;
+                selekt_maske_pr_ablauf &= ~((ulong)Daten.PR_ABLAUF_SK1 | Daten.PR_ABLAUF_SK2 | Daten.PR_ABLAUF_SK3);
                 SetButtonBackSetupInfo();
                 panel_man_test.Visible = false;
 

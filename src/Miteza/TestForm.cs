@@ -12,7 +12,7 @@ namespace Miteza
     {
         public bool form_in_aktion;
         public bool kalibr_aktiv;
-        // Pruefen liest nur, solange eine Messung läuft.
+        // Pruefen liest die Messwerte nur, solange eine Messung läuft.
         private volatile bool test_laeuft;
         private string test_kenn;
         private byte nach_kenn;
@@ -282,9 +282,31 @@ namespace Miteza
         }
 
         /// <summary>
-        /// Prüfschleife (Thread aus MainForm_Load): alle 250 ms, nur während eine Messung läuft
-        /// und keine Kalibrierung den Port nutzt, Steuerdaten lesen und die Anzeige im UI-Thread
-        /// anstoßen. Der leere catch nimmt auch die ThreadAbortException beim Beenden.
+        /// Läuft im UI-Thread, solange keine Messung läuft: liest die Steuerdaten des Controllers,
+        /// übernimmt aber nur seinen Status (sys_status, err_status, z. B. Netzspannungsfehler);
+        /// Testkenner und Optionen bleiben die eingestellten, auch wenn sie noch nicht gesendet
+        /// sind. Wartet ohne DoEvents, damit keine Taste dazwischen etwas einstellt; nicht während
+        /// einer anderen Nachricht oder der Firmware-Übertragung.
+        /// </summary>
+        private static void StatusLesen()
+        {
+            if (MainForm.myMessPort.FlashFlag || !MainForm.myMessPort.NotBusySend())
+                return;
+            SteuerDat eingestellt = MainForm.myDaten.GetSteuerDat();
+            MainForm.myMessPort.ReadDaten(1, 0);
+            for (int i = 0; i < 20 && !MainForm.myMessPort.NotBusySend(); i++)
+                System.Threading.Thread.Sleep(5);
+            SteuerDat gelesen = MainForm.myDaten.GetSteuerDat();
+            eingestellt.sys_status = gelesen.sys_status;
+            eingestellt.err_status = gelesen.err_status;
+            MainForm.myDaten.SetSteuerDat(eingestellt);
+        }
+
+        /// <summary>
+        /// Prüfschleife (Thread aus MainForm_Load): alle 250 ms, solange keine Kalibrierung den
+        /// Port nutzt, während einer Messung Steuerdaten lesen und die Anzeige im UI-Thread
+        /// anstoßen, sonst den Status im UI-Thread des Hauptfensters aktuell halten. Der leere
+        /// catch nimmt auch die ThreadAbortException beim Beenden.
         /// </summary>
         public void Pruefen()
         {
@@ -297,6 +319,8 @@ namespace Miteza
                         if (MainForm.myMessPort.ReadDaten(1, 1))
                             this.Invoke(new MethodInvoker(MessWertAnzeigen));
                     }
+                    else if (!test_laeuft && !kalibr_aktiv && MainForm.MainFormInstance != null && MainForm.MainFormInstance.IsHandleCreated)
+                        MainForm.MainFormInstance.Invoke(new MethodInvoker(StatusLesen));
                     System.Threading.Thread.Sleep(250);
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -155,6 +156,47 @@ namespace Miteza.Tests
                 Control ident = frm.Controls.Find("textBox_ger_ident_nr", true)[0];
                 Assert.True(Warten(() => ident.Text == "G-4711"));
                 Assert.Contains(Texte.msg_str_55, Programm.Meldungen);
+            }
+        }
+
+        // Automatik, Kunde mit zwei Prüflingen, die Suche "%4712" engt die Liste ein: der Scanner
+        // liest einen anderen Prüfling des Kunden (öffnet) und einen eines anderen Kunden (öffnet nicht)
+        [Fact]
+        public void ScannerNachSucheOeffnetPrueflingDesKunden()
+        {
+            const string Ablauf = "VDE 0701-0702 Schutzklasse I";
+            DatenBank db = MainForm.myMitezaDB;
+            File.Delete(Path.Combine(Konstanten.LW_StorageCard, "Suche" + Konstanten.DB_Ext));
+            Assert.True(db.DBCreateNewDatenbank("Suche"));
+            ComboBox kunden = new ComboBox(), idents = new ComboBox();
+            foreach (string[] kunde in new[] { new[] { "Maier", "4713" }, new[] { "Huber", "4711", "4712" } })
+            {
+                Assert.True(db.DBAddNewKundeDB(ref kunden, new KundenDat { name = kunde[0], strasse = "", plz = "", wohnort = "" }, new KundenDat(), 0));
+                db.DBCountKundenRow = 0;
+                for (int i = 1; i < kunde.Length; i++)
+                    Assert.True(db.DBAddNewGeraetDB(idents, "Suche", 0, kunde[0], new GeraeteDat { ident_nr = kunde[i], pr_ablauf_name = Ablauf,
+                        pr_ablauf_index = db.DBGetPruefAblaufIndex(Ablauf), pruefintervall = 12, pr_datum = new DateTime(2024, 3, 3), next_pruefung = new DateTime(2025, 3, 3) }));
+            }
+            Programm.Antwort = DialogResult.Yes;
+            using (AutoForm frm = new AutoForm())
+            {
+                frm.Show();
+                Assert.True(Warten(() => MainForm.myScanerPort.myAutoForm == frm));
+                ComboBox liste = (ComboBox)frm.Controls.Find("comboBox_ident_nr", true)[0];
+                Assert.Equal(2, liste.Items.Count);
+                TextBox suche = (TextBox)frm.Controls.Find("textBox_suchfeld", true)[0];
+                suche.Text = "%4712";
+                typeof(AutoForm).GetMethod("textBox_suchfeld_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { suche, new KeyPressEventArgs('\r') });
+                Assert.Equal(new object[] { "4712" }, liste.Items.Cast<object>());
+
+                Programm.Meldungen.Clear();
+                Senden("COM2dev", Encoding.ASCII.GetBytes(">4711\r\n"));
+                Control ident = frm.Controls.Find("textBox_ger_ident_nr", true)[0];
+                Assert.True(Warten(() => ident.Text == "4711"));
+                Assert.Empty(Programm.Meldungen);
+                Senden("COM2dev", Encoding.ASCII.GetBytes(">4713\r\n"));
+                Assert.True(Warten(() => Programm.Meldungen.Contains(Texte.msg_str_55)));     // für diesen Kunden unbekannt: neuer Prüfling?
             }
         }
 

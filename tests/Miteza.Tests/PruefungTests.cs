@@ -16,7 +16,7 @@ namespace Miteza.Tests
         const ulong Ablauf_SK1 = 19005495;     // VDE 0701-0702 Schutzklasse I (Pruefablauf_fest.sql)
         static readonly string Vorlage = Path.Combine(Geraete.Ordner, "../../../../../stubs/MessController/geraet.txt");
         readonly System.Windows.Forms.Timer pruefer = new System.Windows.Forms.Timer { Interval = 100 };
-        bool gestartet, stoppen;
+        bool gestartet, stoppen, zurueck;
         string ergebnis, rsl_zeile, zeile_danach;
         Color rsl_farbe;
 
@@ -36,6 +36,7 @@ namespace Miteza.Tests
             File.Copy(Vorlage, Path.Combine(Geraete.Ordner, "geraet.txt"), true);
             pruefer.Dispose();
             MainForm.pruef_schleife_ready = false;
+            MainForm.PruefSchleife.Abort();     // wie MainForm_Closing
             MainForm.PruefSchleife.Join();
         }
 
@@ -65,7 +66,13 @@ namespace Miteza.Tests
             else if (info != null && info.Visible)
             {
                 Control ok = Feld<Control>(info, "gradientFilledButton_ok"), start = Feld<Control>(info, "gradientFilledButton_start");
-                if (ok.Visible && ok.Enabled)       // Sichtprüfung in Ordnung
+                Control zurueckTaste = Feld<Control>(info, "gradientFilledButton_back");
+                if (zurueck && zurueckTaste.Visible && zurueckTaste.Enabled)
+                {
+                    zurueck = false;
+                    info.BeginInvoke(new Action(() => Druecken(zurueckTaste)));
+                }
+                else if (ok.Visible && ok.Enabled)       // Sichtprüfung in Ordnung
                     info.BeginInvoke(new Action(() => Druecken(ok)));
                 else if (!gestartet && start.Visible && start.Enabled)
                 {
@@ -127,6 +134,44 @@ namespace Miteza.Tests
             Assert.Equal(rsl, MainForm.myDaten.GetRSLMwDat().mw_rsl_peak);
             Assert.Equal(0x04UL, MainForm.pr_ablauf_getestet);
             Assert.Equal(erwartet == DialogResult.OK ? 0UL : 0x04UL, MainForm.pr_ablauf_not_ok);
+        }
+
+        // Netzspannungsfehler kommt und geht ohne laufende Messung: die Prüfschleife hält den
+        // Status aktuell, Testkenner und Optionen bleiben, der nächste Start misst.
+        [Fact]
+        public void NetzfehlerVergehtMitDerNetzspannung()
+        {
+            using (MainForm haupt = new MainForm())
+            {
+                haupt.Handle.GetType();
+                foreach (bool netzfehler in new[] { true, false })
+                {
+                    File.WriteAllText(Path.Combine(Geraete.Ordner, "geraet.txt"), File.ReadAllText(Vorlage) + "\nnetzfehler=" + (netzfehler ? 1 : 0) + "\n");
+                    MainForm.myDaten.SetTestKenner(MainForm.myDaten.StringToByteArray("IBer"));
+                    for (DateTime ende = DateTime.Now.AddSeconds(5); MainForm.myDaten.CheckErrStatus(Daten.STATUS_ERR_FLASH) != netzfehler && DateTime.Now < ende; Thread.Sleep(10))
+                        Application.DoEvents();
+                    Assert.Equal(netzfehler, MainForm.myDaten.CheckErrStatus(Daten.STATUS_ERR_FLASH));
+                    Assert.Equal("IBer", MainForm.myDaten.ByteArrayToString(MainForm.myDaten.GetTestKenner()));
+                }
+                Pruefling(0.12f, 1);
+                Assert.Equal(DialogResult.OK, RslEinzeln());
+            }
+        }
+
+        // VDE 0701-0702, Schutzklasse I, Sichtprüfung mit Zurück abgebrochen, dann Schutzklasse II
+        [Fact]
+        public void AbgebrocheneSichtpruefungLaesstKeineSchutzklasse()
+        {
+            using (MainForm haupt = new MainForm())
+            {
+                Druecken(Feld<Control>(haupt, "gradientFilledButton_vde_701_702"));
+                zurueck = true;
+                Druecken(Feld<Control>(haupt, "gradientFilledButton_sk1"));
+                Assert.Equal(Texte.main_frm_vde_701_702_str, haupt.Text);
+                Druecken(Feld<Control>(haupt, "gradientFilledButton_sk2"));
+                Assert.Equal(Texte.main_frm_vde_701_702_str + " " + Texte.main_frm_sk2_str, haupt.Text);
+                Assert.Equal(0x1000002UL | Daten.PR_ABLAUF_SK2, MainForm.selekt_maske_pr_ablauf);
+            }
         }
 
         [Fact]
