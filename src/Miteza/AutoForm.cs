@@ -2622,11 +2622,10 @@ namespace Miteza
                 }
                 else
                 {
+                    // After a search the list holds only the hits: the customer's whole list is read again.
+                    change_db_daten |= !comboBox_ident_nr.Items.Contains(ident_nr);
                     // Datenstatus der Datenbank abfragen
                     ReadDatenbank();
-                    // After a search the list holds only the hits: the whole list of the customer.
-                    if (!comboBox_ident_nr.Items.Contains(ident_nr))
-                        FindIdentNr("");
                     if (MainForm.myMitezaDB.DBFindZalsazoGeraete_ID(ident_nr) > 0)
                     {
                         if ((this.comboBox_ident_nr.Items.Contains(ident_nr)) == true)
