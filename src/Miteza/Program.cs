@@ -16,6 +16,9 @@ namespace Miteza
         [MTAThread]
         static void Main()
         {
+            // Mono-Anbindung: wie unter Windows CE gilt für den Prozess das eingestellte Gebietsschema.
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture =
+                new System.Globalization.CultureInfo(Win32ApiPInvoke.GetUserDefaultLCID());
            
             frmSplash.Show();    //Splash-Form wird angezeigt
             // Lets the splash paint before the file reads block this thread.
@@ -28,6 +31,7 @@ namespace Miteza
             frmSplash.IncProgressBar();
 
             Application.AddMessageFilter(new MonoAktivierung());   //Mono-Anbindung: Activated/Deactivate der Forms
+            Application.AddMessageFilter(new MonoUhr());           //Mono-Anbindung: Timer nach Zurückstellen der Uhr
             Application.Run(new MainForm());    //Anzeigen des MainForm
         }
     }

@@ -1,6 +1,7 @@
 // Stand-in for the InTheHand.Net Bluetooth library and the Bluetooth radio behind it.
 // The devices in range are the lines of ./bluetooth.txt in the working folder, each
-// "address name" with the address as 12 hex digits, most significant byte first.
+// "address name" with the address as 12 hex digits, most significant byte first; a device that
+// asks for a PIN ends its line with "PIN=nnnn" and pairs only when the program set that PIN.
 // A virtual serial port is handed out only for a listed device whose port (./COM7 for the
 // printer stand-in) exists in the working folder.
 using System;
@@ -86,6 +87,7 @@ namespace InTheHand.Net.Sockets
     {
         public string DeviceName { get; internal set; }
         public BluetoothAddress DeviceAddress { get; internal set; }
+        internal string Pin { get; set; }
     }
 
     public class BluetoothClient
@@ -98,7 +100,11 @@ namespace InTheHand.Net.Sockets
                 {
                     string[] parts = line.Trim().Split(new[] { ' ' }, 2);
                     if (parts.Length == 2 && parts[0].Length == 12)
-                        devices.Add(new BluetoothDeviceInfo { DeviceAddress = BluetoothAddress.Parse(parts[0]), DeviceName = parts[1].Trim() });
+                    {
+                        int p = parts[1].LastIndexOf(" PIN=");
+                        devices.Add(new BluetoothDeviceInfo { DeviceAddress = BluetoothAddress.Parse(parts[0]),
+                            DeviceName = (p < 0 ? parts[1] : parts[1].Substring(0, p)).Trim(), Pin = p < 0 ? null : parts[1].Substring(p + 5).Trim() });
+                    }
                 }
             return devices.ToArray();
         }
@@ -117,8 +123,12 @@ namespace InTheHand.Net.Ports
 
         public static BluetoothSerialPort CreateClient(string portName, BluetoothEndPoint endPoint)
         {
-            if (Array.Find(new BluetoothClient().DiscoverDevices(), d => d.DeviceAddress.Equals(endPoint.Address)) == null)
+            BluetoothDeviceInfo device = Array.Find(new BluetoothClient().DiscoverDevices(), d => d.DeviceAddress.Equals(endPoint.Address));
+            if (device == null)
                 throw new IOException("Bluetooth device " + endPoint.Address + " not in range");
+            string pin;
+            if (device.Pin != null && !(InTheHand.Net.Bluetooth.BluetoothSecurity.Pins.TryGetValue(endPoint.Address, out pin) && pin == device.Pin))
+                throw new IOException("Bluetooth device " + endPoint.Address + " refuses pairing: wrong PIN");
             if (!File.Exists(portName))
                 throw new IOException("port " + portName + " not reachable");
             File.Create(portName + ".bt").Close();     // the virtual port exists: COM7: arrives

@@ -9,11 +9,13 @@ a write (code | 0x80) is stored and echoed with an empty payload; a command (cod
 payload) is acted on and echoed. Lines starting with ":" are Intel-HEX lines of a firmware
 upload (after command 125), each answered "OK" (or "ER" on a bad checksum). Nothing is sent unasked.
 Measured values come from a simulated appliance described in a key=value text file
-(geraet.txt), read again whenever it changes.
+(geraet.txt), read again whenever it changes. What the program writes (limits, system limits,
+control, version and calibration data) is kept in ./messcontroller.json, so it survives a restart
+as in the device's memory; System-Reset (command 126) puts the factory limits and control data back.
 
 Usage: messcontroller.py [-v] GERAETEDATEI [PORT]   (PORT default ./COM3dev)
 """
-import math, os, select, struct, sys, time, tty
+import json, math, os, select, struct, sys, time, tty
 
 LOG = '-v' in sys.argv
 ARGS = [a for a in sys.argv[1:] if a != '-v']
@@ -34,6 +36,7 @@ def gw_default():
 
 GW_TEILE = [24, 40, 56, 60, 56, 28, 32, 20, 32]
 GW_START = [sum(GW_TEILE[:i]) for i in range(9)]
+SPEICHER = 'messcontroller.json'   # written data, kept across restarts (working folder)
 # EEPROM limit codes: 0x1E system, 0x13..0x1A RSL..Kabel (NachKennerConst.GW_EEP_*)
 EEP_TEIL = {0x1E: 0, 0x13: 1, 0x14: 2, 0x15: 3, 0x16: 4, 0x17: 5, 0x18: 6, 0x19: 7, 0x1A: 8}
 # measured-value records 0x03..0x0D: number of floats (Daten.Write*MwDat)
@@ -48,10 +51,8 @@ class Controller:
     def __init__(self, datei):
         self.datei, self.mtime, self.geraet = datei, None, {}
         self.typ, self.vers, self.snr = b'MESSCTRL', b'1.05', b'000001'
-        self.kenner = bytes(10)
-        self.soll, self.ist, self.gw1, self.gw2 = 0, 0, 0.0, 0.0
-        self.sys, self.skl, self.sl, self.mess, self.riso, self.vde, self.err = 0xC0, 1, 0, 1, 1, 0, 0
-        self.gw = self.eep = gw_default()
+        self.err = 0
+        self.werkseinstellung()
         self.kalibr = kalibr_default(self.vers.decode())
         self.mw = {c: [0.0] * n for c, n in MW_ANZ.items()}
         self.laeuft = None        # start time of the running measurement
@@ -60,6 +61,22 @@ class Controller:
         self.termine = []         # (time, action) pending after a command
         self.flash_bytes = 0
         self.lesen()
+        try:                                      # what the program wrote before the restart
+            for c, d in json.load(open(SPEICHER)).items():
+                self.schreiben(int(c, 16), bytes.fromhex(d))
+        except (OSError, ValueError):
+            pass
+        self.kenner = bytes(10)                   # after power-on no test is chosen
+
+    def werkseinstellung(self):
+        self.kenner = bytes(10)
+        self.soll, self.ist, self.gw1, self.gw2 = 0, 0, 0.0, 0.0
+        self.sys, self.skl, self.sl, self.mess, self.riso, self.vde = 0xC0, 1, 0, 1, 1, 0
+        self.gw = self.eep = gw_default()
+
+    def speichern(self):
+        with open(SPEICHER, 'w') as f:
+            json.dump({'%02X' % c: self.lesen_antwort(c).hex() for c in (0x1F, 0x0F, 0x10, 0x2F, 0x01)}, f)
 
     def lesen(self):
         try:
@@ -115,8 +132,8 @@ class Controller:
         w, p, g1, mw = (lambda k, d=0.0: self.wert(k, t, d)), self.peak, self.gw1, self.mw
         u = w('u', 230.0)
         if name == 'RSL':
-            r = w('rsl')
-            mw[3][:6] = [r * 0.2, 0.2, r, p('rsl', r), g1, 0.0]
+            r, i = w('rsl'), 10.0 if self.sl & 0x01 else 0.2    # test current: the program's 10 A option
+            mw[3][:6] = [r * i, i, r, p('rsl', r), g1, 0.0]
         elif name == 'RIso':
             pos = {2: 1, 4: 2}.get(self.riso & 7, 0)
             r = w(['riso', 'riso_sek', 'riso_prim_sek'][pos], self.geraet.get('riso', 0.0))
@@ -236,6 +253,9 @@ class Controller:
             self.sys &= ~0xC0
         elif c == 125:                            # boot loader: Intel-HEX lines follow
             self.flash_bytes = 0
+        elif c == 126:                            # System-Reset: factory limits and control data
+            self.werkseinstellung()
+            self.speichern()
 
     def kalibr_fertig(self, bit):
         self.sys |= bit
@@ -254,6 +274,7 @@ class Controller:
             self.flash_bytes += b[0]
         if ok and b[3] == 0x01:                   # end record: new firmware, limits erased
             self.gw = self.eep = gw_default()
+            self.speichern()
             print('Firmware: %d Bytes geladen' % self.flash_bytes, file=sys.stderr, flush=True)
         return b'OK' if ok else b'ER'
 
@@ -281,6 +302,7 @@ class Controller:
             if c & 0x80:
                 if n:
                     self.schreiben(c & 0x7F, d)
+                    self.speichern()
                 else:
                     self.kommando(c & 0x7F)
                 antwort = b''

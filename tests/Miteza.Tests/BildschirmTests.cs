@@ -77,6 +77,30 @@ namespace Miteza.Tests
             Assert.Equal("Grün Ö1" + komma + "0&@", feld.Text);
         }
 
+        // Die Tastatur wird wiederverwendet (MainForm.egFrm): jedes Öffnen beginnt mit Großbuchstaben
+        // (EingabeForm_GotFocus), auch wenn sie zuletzt klein stand.
+        [Fact]
+        public void TastaturBeginntMitGrossbuchstaben()
+        {
+            EingabeForm eg = new EingabeForm();
+            string[] anfang = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                int offen = i;
+                eg.PutInputText("", 10, '\0');
+                eg.SetInputForm('A', 0.0f, 0.0f);
+                Bedienen(eg, delegate
+                {
+                    Button taste = Feld<Button>(eg, "button_alp_1");
+                    for (DateTime ende = DateTime.Now.AddSeconds(2); taste.Text != "A" && DateTime.Now < ende; System.Threading.Thread.Sleep(20))
+                        Application.DoEvents();
+                    anfang[offen] = taste.Text;
+                    Tippen(eg, "button_alp_2", "gradientFilledButton_back");     // B, danach klein
+                });
+            }
+            Assert.Equal(new[] { "A", "A" }, anfang);
+        }
+
         [Fact]
         public void JedeTasteSchreibtIhrZeichen()
         {

@@ -102,6 +102,50 @@ namespace Miteza.Tests
             MainForm.passwort_status = 0;
         }
 
+        // Setup > System-Setup > Passwort: das alte über die Tastatur, dann fragt derselbe Dialog beim
+        // zweiten Zeigen (Activated) nach dem neuen
+        [Fact]
+        public void PasswortAendernFragtNachDemNeuen()
+        {
+            string frage = null;
+            int schritt = 0;
+            DateTime seit = DateTime.MaxValue;
+            Timer bediener = new Timer { Interval = 100 };
+            bediener.Tick += delegate
+            {
+                PasswordForm pw = Application.OpenForms.OfType<PasswordForm>().FirstOrDefault(f => f.Visible);
+                if (schritt == 0 && pw != null && Feld<TextBox>(pw, "textBox_password1").Focused)
+                {
+                    schritt = 1;
+                    pw.BeginInvoke(new Action(() => Klick(pw, "button_eingabe_Click")));
+                }
+                else if (schritt == 1 && MainForm.egFrm != null && MainForm.egFrm.Visible)
+                {
+                    schritt = 2;
+                    Feld<TextBox>(MainForm.egFrm, "textBoxEingabe").Text = IniConfig.SystemPasswort;
+                    MainForm.egFrm.BeginInvoke(new Action(() => Klick(MainForm.egFrm, "button_next_Click")));
+                }
+                else if (schritt == 2 && pw != null)      // zweites Zeigen
+                {
+                    if (seit == DateTime.MaxValue) seit = DateTime.Now;
+                    frage = Feld<Label>(pw, "label_password1").Text;
+                    if (frage == Texte.pass_frm_str_label_passwort1_2 || DateTime.Now > seit.AddSeconds(3))
+                    {
+                        schritt = 3;
+                        pw.BeginInvoke(new Action(() => Klick(pw, "button_back_Click")));
+                    }
+                }
+            };
+            using (MainForm haupt = new MainForm())
+            using (SetupForm frm = new SetupForm { DasHauptfenster = haupt })
+            {
+                bediener.Start();
+                Klick(frm, "button_passwort_Click");
+                bediener.Dispose();
+            }
+            Assert.Equal(Texte.pass_frm_str_label_passwort1_2, frage);
+        }
+
         // Setup > Datum/Uhrzeit: gestellt über coredll (./clock_offset), beim nächsten Öffnen angezeigt
         [Fact]
         public void UhrWirdGestelltUndWiederAngezeigt()

@@ -24,6 +24,7 @@ namespace Miteza.Tests
             DeviceNotificationsThread.StopThread();
             File.Delete(Path.Combine(Ordner, "rfid-tag.bin"));      // kein Tag auf dem Leser
             File.Delete(Path.Combine(Ordner, "rfid-tag.bin.weg"));
+            File.Delete(Path.Combine(Ordner, "messcontroller.json"));     // Controller ab Werk
             Skript("");
             MainForm.myMessPort.OpenMessPort();
             MainForm.myRFIDPort.InitRFIDPort();
