@@ -4,28 +4,14 @@ using System.Windows.Forms;
 using Miteza;
 using Xunit;
 
+using static Miteza.Tests.Bedienung;
+
 namespace Miteza.Tests
 {
     // J13 Bildschirmtastatur und J6 Hilfe, modal geöffnet wie vom Programm; Tasten werden wie ein
     // Tipp ausgelöst (Button.PerformClick, bei GradientFilledButton dessen OnClick).
     public class BildschirmTests : IClassFixture<Programm>
     {
-        static T Feld<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static void Tippen(Control taste)
-        {
-            if (taste is Button) ((Button)taste).PerformClick();
-            else typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(taste, new object[] { EventArgs.Empty });
-        }
-
-        static void Tippen(Form form, params string[] tasten)
-        {
-            foreach (string taste in tasten) Tippen(Feld<Control>(form, taste));
-        }
-
         // Zeigt das Formular modal; die Bedienung läuft, sobald es sichtbar ist.
         static DialogResult Bedienen(Form form, Action bedienung)
         {

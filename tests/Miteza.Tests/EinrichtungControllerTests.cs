@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Miteza;
 using Xunit;
 
+using static Miteza.Tests.Bedienung;
+
 namespace Miteza.Tests
 {
     // Setup am Messcontroller-Stellvertreter: Systemgrenzwerte (J7), Kalibrierung (J8), Firmware (J17).
@@ -22,17 +24,6 @@ namespace Miteza.Tests
             return frm;
         }
 
-        static void Klick(Form frm, string name)
-        {
-            Control c = frm.Controls.Find(name, true)[0];
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
-        static T Feld<T>(Form frm, string name) where T : Control
-        {
-            return (T)frm.Controls.Find(name, true)[0];
-        }
-
         // Experten: Passwortabfrage mit dem Systempasswort aus IniConfig
         static void Experten(SetupForm frm)
         {
@@ -44,12 +35,12 @@ namespace Miteza.Tests
                     {
                         t.Dispose();
                         Feld<TextBox>(f, "textBox_password1").Text = IniConfig.SystemPasswort;
-                        Klick(f, "gradientFilledButton_ok");
+                        Tippen(f, "gradientFilledButton_ok");
                         return;
                     }
             };
             t.Start();
-            Klick(frm, "button_experten");
+            Tippen(frm, "button_experten");
         }
 
         // Experten > System-Grenzwerte: Wert ändern, speichern; beim nächsten Öffnen aus dem Controller
@@ -59,15 +50,15 @@ namespace Miteza.Tests
             using (SetupForm frm = Oeffnen())
             {
                 Experten(frm);
-                Klick(frm, "button_sys_grenzw");
+                Tippen(frm, "button_sys_grenzw");
                 TextBox rsl = Feld<TextBox>(frm, "textBox_gw_rsl_701_702");
                 Assert.NotEqual("", rsl.Text);
                 rsl.Text = "0,42";
-                Klick(frm, "gradientFilledButton_save");
+                Tippen(frm, "gradientFilledButton_save");
 
                 MainForm.myDaten.SetDefaultGwDat(new GwDat());
-                Klick(frm, "gradientFilledButton_back");
-                Klick(frm, "button_sys_grenzw");
+                Tippen(frm, "gradientFilledButton_back");
+                Tippen(frm, "button_sys_grenzw");
                 Assert.Equal("0,42", rsl.Text);
                 Assert.Equal(0.42f, MainForm.myDaten.CopyDefaultGwDat().RSLGwDat.gw_rsl);
             }
@@ -79,8 +70,8 @@ namespace Miteza.Tests
         {
             using (SetupForm frm = Oeffnen())
             {
-                Klick(frm, "button_kalibr");
-                Klick(frm, "button_sonden_kalibr");
+                Tippen(frm, "button_kalibr");
+                Tippen(frm, "button_sonden_kalibr");
                 Assert.True(Feld<CheckBox>(frm, "checkBox_sondenkalibr").Checked);
             }
             Assert.True(MainForm.myMessPort.ReadDaten(47, 0x800));
@@ -112,7 +103,7 @@ namespace Miteza.Tests
             {
                 Assert.True(MainForm.myMessPort.ReadDaten(0x10, 0x40000));   // Version < 2: erste Hex-Datei
                 Experten(frm);
-                Klick(frm, "button_boot_load_contr");
+                Tippen(frm, "button_boot_load_contr");
             }
             string neu;
             using (StreamReader r = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))

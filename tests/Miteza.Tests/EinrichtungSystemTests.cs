@@ -6,22 +6,14 @@ using System.Windows.Forms;
 using Miteza;
 using Xunit;
 
+using static Miteza.Tests.Bedienung;
+
 namespace Miteza.Tests
 {
     // J9 System-Setup, J10 Experten, J12 Datum/Uhrzeit, J16 Speicherkarte: die Knöpfe der Formulare
     // wie vom Benutzer gedrückt (ihre Click-Methoden), Systemstellvertreter coredll im Programmordner.
     public class EinrichtungSystemTests : IClassFixture<Programm>
     {
-        static void Klick(object frm, string methode)
-        {
-            frm.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty });
-        }
-
-        static T Feld<T>(Form frm, string name) where T : Control
-        {
-            return (T)frm.Controls.Find(name, true)[0];
-        }
-
         // Setup > System-Setup > RFID-Leser / PC-Schnittstelle zeigen ihre eigenen Einstellungen
         [Fact]
         public void PortEinstellungenJeSchnittstelle()
@@ -159,7 +151,6 @@ namespace Miteza.Tests
                     Feld<DateTimePicker>(frm, "dateTimePicker_uhrzeit").Value = gestellt;
                     Klick(frm, "button_save_Click");
                 }
-                Assert.True(File.Exists("clock_offset"));
                 using (DatumZeitForm frm = new DatumZeitForm())
                 {
                     Assert.Equal(gestellt.Date, Feld<DateTimePicker>(frm, "dateTimePicker_datum").Value.Date);

@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using Miteza;
 using Xunit;
 
+using static Miteza.Tests.Bedienung;
+
 namespace Miteza.Tests
 {
     // Programmordner mit den Geräte-Stellvertretern (stubs/start-devices.sh). Die Ports öffnet der
@@ -93,6 +95,7 @@ namespace Miteza.Tests
         public void RahmenMitFalscherPruefsummeWirdVerworfen()
         {
             Assert.True(MainForm.myMessPort.ReadDaten(0x03, 0x02));
+            float gelesen = MainForm.myDaten.GetRSLMwDat().mw_rsl;
             byte[] rahmen = new byte[45];
             rahmen[0] = 0x03;
             rahmen[2] = 40;
@@ -104,7 +107,7 @@ namespace Miteza.Tests
 
             Senden("COM3dev", rahmen);
             Thread.Sleep(300);
-            Assert.NotEqual(0.77f, MainForm.myDaten.GetRSLMwDat().mw_rsl);
+            Assert.Equal(gelesen, MainForm.myDaten.GetRSLMwDat().mw_rsl);     // verworfen: der gelesene Wert bleibt
 
             rahmen[44] = (byte)summe;
             Senden("COM3dev", rahmen);
@@ -272,7 +275,7 @@ namespace Miteza.Tests
             {
                 frm.Controls.Find("textBox_ger_ident_nr", true)[0].Text = "4711";
                 Control taste = frm.Controls.Find("gradientFilledButton_drucken", true)[0];
-                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(taste, new object[] { EventArgs.Empty });
+                Tippen(taste);
             }
             byte[] erwartet = Encoding.ASCII.GetBytes("\x1Dhd\x1Dw\x02\x1DH\x02\x1Dk\x04" + "4711\0\n\n\n");
             Assert.Equal(erwartet, Gedruckt(vorher, erwartet.Length));

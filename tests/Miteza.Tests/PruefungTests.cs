@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using Miteza;
 using Xunit;
 
+using static Miteza.Tests.Bedienung;
+
 namespace Miteza.Tests
 {
     // J2-J4: Prüfungen über InfoForm/TestForm und den automatischen Ablauf (AutoForm) gegen den
@@ -40,16 +42,6 @@ namespace Miteza.Tests
             MainForm.PruefSchleife.Join();
         }
 
-        static T Feld<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        static void Druecken(Control taste)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(taste, new object[] { EventArgs.Empty });
-        }
-
         // Tasten werden über BeginInvoke gedrückt, damit der Timer in den Dialogen weiterläuft.
         void Pruefer(object sender, EventArgs e)
         {
@@ -60,7 +52,7 @@ namespace Miteza.Tests
                 if (stoppen && stopp.Enabled)
                 {
                     stoppen = false;
-                    stopp.BeginInvoke(new Action(() => Druecken(stopp)));
+                    stopp.BeginInvoke(new Action(() => Tippen(stopp)));
                 }
             }
             else if (info != null && info.Visible)
@@ -70,14 +62,14 @@ namespace Miteza.Tests
                 if (zurueck && zurueckTaste.Visible && zurueckTaste.Enabled)
                 {
                     zurueck = false;
-                    info.BeginInvoke(new Action(() => Druecken(zurueckTaste)));
+                    info.BeginInvoke(new Action(() => Tippen(zurueckTaste)));
                 }
                 else if (ok.Visible && ok.Enabled)       // Sichtprüfung in Ordnung
-                    info.BeginInvoke(new Action(() => Druecken(ok)));
+                    info.BeginInvoke(new Action(() => Tippen(ok)));
                 else if (!gestartet && start.Visible && start.Enabled)
                 {
                     gestartet = true;
-                    info.BeginInvoke(new Action(() => Druecken(start)));
+                    info.BeginInvoke(new Action(() => Tippen(start)));
                 }
             }
         }
@@ -89,12 +81,12 @@ namespace Miteza.Tests
             if (ergebnis == null)
             {
                 ergebnis = Feld<Control>(anzeige, "transparentLabel_gut_schlecht").Text;
-                Druecken(Feld<Control>(anzeige, "gradientFilledButton_messwerte"));
+                Tippen(Feld<Control>(anzeige, "gradientFilledButton_messwerte"));
                 TextBox zeile = Feld<TextBox>(anzeige, "mw_textBox3");
                 rsl_zeile = zeile.Text;
                 rsl_farbe = zeile.BackColor;
                 zeile_danach = Feld<TextBox>(anzeige, "mw_textBox4").Visible ? Feld<TextBox>(anzeige, "mw_textBox4").Text : null;
-                anzeige.BeginInvoke(new Action(() => Druecken(Feld<Control>(anzeige, "gradientFilledButton_back"))));
+                anzeige.BeginInvoke(new Action(() => Tippen(Feld<Control>(anzeige, "gradientFilledButton_back"))));
             }
         }
 
@@ -164,11 +156,11 @@ namespace Miteza.Tests
         {
             using (MainForm haupt = new MainForm())
             {
-                Druecken(Feld<Control>(haupt, "gradientFilledButton_vde_701_702"));
+                Tippen(Feld<Control>(haupt, "gradientFilledButton_vde_701_702"));
                 zurueck = true;
-                Druecken(Feld<Control>(haupt, "gradientFilledButton_sk1"));
+                Tippen(Feld<Control>(haupt, "gradientFilledButton_sk1"));
                 Assert.Equal(Texte.main_frm_vde_701_702_str, haupt.Text);
-                Druecken(Feld<Control>(haupt, "gradientFilledButton_sk2"));
+                Tippen(Feld<Control>(haupt, "gradientFilledButton_sk2"));
                 Assert.Equal(Texte.main_frm_vde_701_702_str + " " + Texte.main_frm_sk2_str, haupt.Text);
                 Assert.Equal(0x1000002UL | Daten.PR_ABLAUF_SK2, MainForm.selekt_maske_pr_ablauf);
             }
@@ -204,7 +196,7 @@ namespace Miteza.Tests
                 frm.Show();
                 // Prüfling gewählt: Gerätedaten mit Start (AutoForm.comboBox_ident_nr_SelectedIndexChanged)
                 typeof(AutoForm).GetMethod("OpenNewGeraetPanal", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { false, false });
-                Druecken(Feld<Control>(frm, "gradientFilledButton_start"));
+                Tippen(Feld<Control>(frm, "gradientFilledButton_start"));
             }
             MainForm.MessWertAnzeigeFrm.Activated -= Ergebnis;
             MainForm.myDaten.ClrSlStatus(2);    // Automatik verlassen (MainForm.button_auto_Click)
