@@ -79,7 +79,6 @@ namespace Miteza
         protected override void OnMouseDown(MouseEventArgs e)
         {
             this.gedrueckt = true;
-            this.Invalidate();
             base.OnMouseDown(e);
         }
 
@@ -87,7 +86,6 @@ namespace Miteza
         {
             bool klick = this.gedrueckt && this.ClientRectangle.Contains(e.Location);
             this.gedrueckt = false;
-            this.Invalidate();
             base.OnMouseUp(e);
             if (klick)
                 this.OnClick(EventArgs.Empty);
@@ -104,19 +102,16 @@ namespace Miteza
         }
 
         /// <summary>
-        /// Zeichnet erst in ein Bitmap und kopiert es in einem Schritt. Gedrueckt sind die Farben
-        /// vertauscht.
+        /// Zeichnet erst in ein Bitmap und kopiert es in einem Schritt.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             Bitmap bmp = new Bitmap(this.Width, this.Height);
             Graphics g = Graphics.FromImage(bmp);
-            Color c1 = this.gedrueckt ? this.endColor : this.startColor;
-            Color c2 = this.gedrueckt ? this.startColor : this.endColor;
 
-            g.Clear(c1);
+            g.Clear(this.startColor);
             GradientFill.Fill(g, new Rectangle(0, this.startOffset, this.Width, this.Height - this.startOffset),
-                              c1, c2, GradientFill.FillDirection.TopToBottom);
+                              this.startColor, this.endColor, GradientFill.FillDirection.TopToBottom);
             g.DrawRectangle(Pens.Black, 0, 0, this.Width - 1, this.Height - 1);
 
             StringFormat sf = new StringFormat();

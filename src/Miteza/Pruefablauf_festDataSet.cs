@@ -47,27 +47,26 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Pruefung";
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new SqlCeCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Pruefung] ([Pruefung_Name], [Pruefung_Name_EN], [Pruefung_Ablauf], [Ungueltig], [Pruefung_Nr]) " +
-                "VALUES (@p1, @p2, @p3, @p4, @p5)";
-            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Ablauf", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.Bit, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ungueltig", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Nr", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand = new SqlCeCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [Pruefung] SET [Pruefung_Name] = @p1, [Pruefung_Name_EN] = @p2, [Pruefung_Ablauf] = @p3, [Ungueltig] = @p4, " +
-                "[Pruefung_Nr] = @p5 WHERE (([Pruefung_ID] = @p6))";
-            this._adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Ablauf", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.Bit, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ungueltig", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Nr", System.Data.DataRowVersion.Current, null));
+            this._adapter.InsertCommand = this.Befehl("INSERT INTO [Pruefung] ([Pruefung_Name], [Pruefung_Name_EN], [Pruefung_Ablauf], [Ungueltig], [Pruefung_Nr]) " +
+                "VALUES (@p1, @p2, @p3, @p4, @p5)", SpaltenParameter());
+            this._adapter.UpdateCommand = this.Befehl("UPDATE [Pruefung] SET [Pruefung_Name] = @p1, [Pruefung_Name_EN] = @p2, [Pruefung_Ablauf] = @p3, [Ungueltig] = @p4, " +
+                "[Pruefung_Nr] = @p5 WHERE (([Pruefung_ID] = @p6))", SpaltenParameter());
             this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_ID", System.Data.DataRowVersion.Original, null));
+        }
+
+        /// <summary>
+        /// The columns that insert and update both write, as @p1, @p2, ... in this order; each call
+        /// gives new parameters, as a parameter belongs to one command only.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static SqlCeParameter[] SpaltenParameter() {
+            return new SqlCeParameter[] {
+                new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p3", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Ablauf", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p4", System.Data.SqlDbType.Bit, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ungueltig", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p5", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Nr", System.Data.DataRowVersion.Current, null)
+            };
         }
 
         // the fixed-sequence database next to the program, as DBPruefablaufOpen does
@@ -84,25 +83,13 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[4];
-            this._commandCollection[0] = new SqlCeCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Pruefung_ID, Pruefung_Name, Pruefung_Name_EN, Pruefung_Ablauf, Ungueltig, Pruefung_Nr FROM Pruefung";
-            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[1] = new SqlCeCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = this._commandCollection[0].CommandText + " WHERE (Pruefung_ID = @Pr_Index) AND (Ungueltig = 0)";
-            this._commandCollection[1].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new SqlCeParameter("@Pr_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_ID", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[2] = new SqlCeCommand();
-            this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = this._commandCollection[0].CommandText + " WHERE (Pruefung_Name = @Pr_Name) AND (Ungueltig = 0)";
-            this._commandCollection[2].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Pr_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[3] = new SqlCeCommand();
-            this._commandCollection[3].Connection = this.Connection;
-            this._commandCollection[3].CommandText = this._commandCollection[0].CommandText + " WHERE (Pruefung_Name_EN = @Pr_Name_EN) AND (Ungueltig = 0)";
-            this._commandCollection[3].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[3].Parameters.Add(new SqlCeParameter("@Pr_Name_EN", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0] = this.Befehl("SELECT Pruefung_ID, Pruefung_Name, Pruefung_Name_EN, Pruefung_Ablauf, Ungueltig, Pruefung_Nr FROM Pruefung");
+            this._commandCollection[1] = this.Befehl(this._commandCollection[0].CommandText + " WHERE (Pruefung_ID = @Pr_Index) AND (Ungueltig = 0)",
+                new SqlCeParameter("@Pr_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_ID", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2] = this.Befehl(this._commandCollection[0].CommandText + " WHERE (Pruefung_Name = @Pr_Name) AND (Ungueltig = 0)",
+                new SqlCeParameter("@Pr_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[3] = this.Befehl(this._commandCollection[0].CommandText + " WHERE (Pruefung_Name_EN = @Pr_Name_EN) AND (Ungueltig = 0)",
+                new SqlCeParameter("@Pr_Name_EN", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -44,7 +44,7 @@ namespace Miteza
                               new SerialPinChangedEventHandler(OnSerialPinChanged);
                 SerRFIDPort.ErrorReceived +=
                               new SerialErrorReceivedEventHandler(OnSerialErrorReceived);
-                SeriellerEmpfang.Starten(SerRFIDPort, OnSerialDataReceived);
+                SeriellerEmpfang.Starten(() => SerRFIDPort, OnSerialDataReceived);
             }
             catch (System.Exception)
             {
@@ -546,7 +546,7 @@ namespace Miteza
                 SerPcPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(OnSerialDataReceived);
                 SerPcPort.PinChanged += new System.IO.Ports.SerialPinChangedEventHandler(OnSerialPinChanged);
                 SerPcPort.ErrorReceived += new System.IO.Ports.SerialErrorReceivedEventHandler(OnSerialErrorReceived);
-                SeriellerEmpfang.Starten(SerPcPort, OnSerialDataReceived);
+                SeriellerEmpfang.Starten(() => SerPcPort, OnSerialDataReceived);
             }
             catch (System.Exception){ }
         }
@@ -709,14 +709,18 @@ namespace Miteza
     }
 
     // Mono löst SerialPort.DataReceived nie aus: dieser Hintergrund-Thread fragt BytesToRead ab
-    // und ruft den Empfangs-Handler des Ports auf, sobald Bytes warten.
+    // und ruft den Empfangs-Handler des Ports auf, sobald Bytes warten. aktuellerPort liest das
+    // Port-Feld des Besitzers: zeigt es nicht mehr auf den Port vom Start (Dispose setzt es auf
+    // null, ein neuer Port bekommt seinen eigenen Thread), endet der Thread. Ein geschlossener
+    // Port bleibt im Feld und wird nach Open wieder gelesen.
     public static class SeriellerEmpfang
     {
-        public static void Starten(System.IO.Ports.SerialPort port, SerialDataReceivedEventHandler handler)
+        public static void Starten(Func<System.IO.Ports.SerialPort> aktuellerPort, SerialDataReceivedEventHandler handler)
         {
+            System.IO.Ports.SerialPort port = aktuellerPort();
             Thread empfang = new Thread(delegate()
             {
-                while (true)
+                while (port != null && aktuellerPort() == port)
                 {
                     try
                     {

@@ -40,7 +40,7 @@ namespace Miteza
 				SerMessPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(OnSerialDataReceived);
 				SerMessPort.PinChanged += new System.IO.Ports.SerialPinChangedEventHandler(OnSerialPinChanged);
 				SerMessPort.ErrorReceived += new System.IO.Ports.SerialErrorReceivedEventHandler(OnSerialErrorReceived);
-				SeriellerEmpfang.Starten(SerMessPort, OnSerialDataReceived);
+				SeriellerEmpfang.Starten(() => SerMessPort, OnSerialDataReceived);
 			}
 			catch(Exception)
 			{

@@ -25,7 +25,7 @@ namespace Miteza
                 SerScanerPort.DataReceived += new SerialDataReceivedEventHandler(OnSerialDataReceived);
                 SerScanerPort.PinChanged += new SerialPinChangedEventHandler(OnSerialPinChanged);
                 SerScanerPort.ErrorReceived += new SerialErrorReceivedEventHandler(OnSerialErrorReceived);
-                SeriellerEmpfang.Starten(SerScanerPort, OnSerialDataReceived);
+                SeriellerEmpfang.Starten(() => SerScanerPort, OnSerialDataReceived);
             }
             catch (Exception /* ex */ )
             {

@@ -24,40 +24,17 @@ namespace Miteza.MitezaDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Ergebnisse";
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new SqlCeCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
             MitezaDataSet.ErgebnisseDataTable tabelle = new MitezaDataSet.ErgebnisseDataTable();
             string spalten = "";
             string werte = "";
+            SqlCeParameter[] parameter = new SqlCeParameter[tabelle.Columns.Count - 1];
             for (int i = 1; (i < tabelle.Columns.Count); i = (i + 1)) {
                 global::System.Data.DataColumn spalte = tabelle.Columns[i];
                 spalten = spalten + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "]";
                 werte = werte + ((i > 1) ? ", @p" : "@p") + i;
-                this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
+                parameter[i - 1] = new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null);
             }
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Ergebnisse] (" + spalten + ") VALUES (" + werte + ")";
-        }
-
-        /// <summary>
-        /// The SQL type of a typed-table column, for the parameters that are built from the
-        /// table's columns.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        internal static global::System.Data.SqlDbType SqlTyp(global::System.Type typ) {
-            if ((typ == typeof(string))) {
-                return System.Data.SqlDbType.NVarChar;
-            }
-            if ((typ == typeof(long))) {
-                return System.Data.SqlDbType.BigInt;
-            }
-            if ((typ == typeof(int))) {
-                return System.Data.SqlDbType.Int;
-            }
-            if ((typ == typeof(global::System.DateTime))) {
-                return System.Data.SqlDbType.DateTime;
-            }
-            return System.Data.SqlDbType.Real;
+            this._adapter.InsertCommand = this.Befehl("INSERT INTO [Ergebnisse] (" + spalten + ") VALUES (" + werte + ")", parameter);
         }
 
         /// <summary>
@@ -67,21 +44,12 @@ namespace Miteza.MitezaDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[3];
-            this._commandCollection[0] = new SqlCeCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Ergebnisse";
-            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[1] = new SqlCeCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT * FROM Ergebnisse WHERE (Ergebnisse_Geraete_Index = @Geraete_Index)";
-            this._commandCollection[1].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new SqlCeParameter("@Geraete_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Geraete_Index", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[2] = new SqlCeCommand();
-            this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT * FROM Ergebnisse WHERE (Ergebnisse_Geraete_Index = @Geraete_Index) AND (Ergebnisse_Datum = @Ergebnisse_Datum)";
-            this._commandCollection[2].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Geraete_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Geraete_Index", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Ergebnisse_Datum", System.Data.SqlDbType.DateTime, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Datum", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0] = this.Befehl("SELECT * FROM Ergebnisse");
+            this._commandCollection[1] = this.Befehl("SELECT * FROM Ergebnisse WHERE (Ergebnisse_Geraete_Index = @Geraete_Index)",
+                new SqlCeParameter("@Geraete_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Geraete_Index", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2] = this.Befehl("SELECT * FROM Ergebnisse WHERE (Ergebnisse_Geraete_Index = @Geraete_Index) AND (Ergebnisse_Datum = @Ergebnisse_Datum)",
+                new SqlCeParameter("@Geraete_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Geraete_Index", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@Ergebnisse_Datum", System.Data.SqlDbType.DateTime, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Ergebnisse_Datum", System.Data.DataRowVersion.Current, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

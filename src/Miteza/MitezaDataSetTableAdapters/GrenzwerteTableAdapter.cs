@@ -40,8 +40,8 @@ namespace Miteza.MitezaDataSetTableAdapters {
                 spalten = spalten + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "]";
                 werte = werte + ((i > 1) ? ", @p" : "@p") + i;
                 zuweisungen = zuweisungen + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "] = @p" + i;
-                this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p" + i, ErgebnisseTableAdapter.SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
-                this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p" + i, ErgebnisseTableAdapter.SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
+                this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
+                this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
             }
             this._adapter.InsertCommand.CommandText = "INSERT INTO [Grenzwerte] (" + spalten + ") VALUES (" + werte + ")";
             this._adapter.UpdateCommand.CommandText = "UPDATE [Grenzwerte] SET " + zuweisungen + " WHERE (([Grenzwerte_Index] = @p" + i + "))";

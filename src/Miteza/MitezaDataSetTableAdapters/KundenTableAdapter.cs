@@ -23,48 +23,37 @@ namespace Miteza.MitezaDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Kunden";
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.DeleteCommand = new SqlCeCommand();
-            this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM [Kunden] WHERE (([Kunden_Index] = @p1))";
-            this._adapter.DeleteCommand.CommandType = System.Data.CommandType.Text;
-            this._adapter.DeleteCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Original, null));
-            this._adapter.InsertCommand = new SqlCeCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Kunden] ([Kunden_Name], [Kunden_Strasse], [Kunden_PLZ], [Kunden_Wohnort], [Kunden_Rufnummer], " +
+            this._adapter.DeleteCommand = this.Befehl("DELETE FROM [Kunden] WHERE (([Kunden_Index] = @p1))",
+                new SqlCeParameter("@p1", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Original, null));
+            this._adapter.InsertCommand = this.Befehl("INSERT INTO [Kunden] ([Kunden_Name], [Kunden_Strasse], [Kunden_PLZ], [Kunden_Wohnort], [Kunden_Rufnummer], " +
                 "[Kunden_Bemerkung], [Kunden_Fax], [Kunden_Email], [Kunden_Ansprechpartner], [Ansprechpartner_Abteilung], " +
-                "[Ansprechpartner_Rufnummer], [Ansprechpartner_Email]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)";
-            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Wohnort", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Rufnummer", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Bemerkung", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p7", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Fax", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p8", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Email", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p9", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Ansprechpartner", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p10", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Abteilung", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p11", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Rufnummer", System.Data.DataRowVersion.Current, null));
-            this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p12", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Email", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand = new SqlCeCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [Kunden] SET [Kunden_Name] = @p1, [Kunden_Strasse] = @p2, [Kunden_PLZ] = @p3, [Kunden_Wohnort] = @p4, " +
+                "[Ansprechpartner_Rufnummer], [Ansprechpartner_Email]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)", SpaltenParameter());
+            this._adapter.UpdateCommand = this.Befehl("UPDATE [Kunden] SET [Kunden_Name] = @p1, [Kunden_Strasse] = @p2, [Kunden_PLZ] = @p3, [Kunden_Wohnort] = @p4, " +
                 "[Kunden_Rufnummer] = @p5, [Kunden_Bemerkung] = @p6, [Kunden_Fax] = @p7, [Kunden_Email] = @p8, [Kunden_Ansprechpartner] = @p9, " +
-                "[Ansprechpartner_Abteilung] = @p10, [Ansprechpartner_Rufnummer] = @p11, [Ansprechpartner_Email] = @p12 WHERE (([Kunden_Index] = @p13))";
-            this._adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p3", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p4", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Wohnort", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p5", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Rufnummer", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Bemerkung", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p7", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Fax", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p8", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Email", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p9", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Ansprechpartner", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p10", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Abteilung", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p11", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Rufnummer", System.Data.DataRowVersion.Current, null));
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p12", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Email", System.Data.DataRowVersion.Current, null));
+                "[Ansprechpartner_Abteilung] = @p10, [Ansprechpartner_Rufnummer] = @p11, [Ansprechpartner_Email] = @p12 WHERE (([Kunden_Index] = @p13))", SpaltenParameter());
             this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p13", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Original, null));
+        }
+
+        /// <summary>
+        /// The columns that insert and update both write, as @p1, @p2, ... in this order; each call
+        /// gives new parameters, as a parameter belongs to one command only.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static SqlCeParameter[] SpaltenParameter() {
+            return new SqlCeParameter[] {
+                new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p3", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p4", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Wohnort", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p5", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Rufnummer", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p6", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Bemerkung", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p7", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Fax", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p8", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Email", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p9", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Ansprechpartner", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p10", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Abteilung", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p11", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Rufnummer", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@p12", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Email", System.Data.DataRowVersion.Current, null)
+            };
         }
 
         /// <summary>
@@ -74,28 +63,16 @@ namespace Miteza.MitezaDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[4];
-            this._commandCollection[0] = new SqlCeCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT Kunden_Index, Kunden_Name, Kunden_Strasse, Kunden_PLZ, Kunden_Wohnort, Kunden_Rufnummer, Kunden_Bemerkung, " +
-                "Kunden_Fax, Kunden_Email, Kunden_Ansprechpartner, Ansprechpartner_Abteilung, Ansprechpartner_Rufnummer, Ansprechpartner_Email FROM Kunden";
-            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[1] = new SqlCeCommand();
-            this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = this._commandCollection[0].CommandText + " WHERE (Kunden_Name = @Kunden_Name)";
-            this._commandCollection[1].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new SqlCeParameter("@Kunden_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[2] = new SqlCeCommand();
-            this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = this._commandCollection[0].CommandText + " WHERE (Kunden_Name = @Kunden_Name) AND (Kunden_Strasse = @Kunden_Strasse) AND (Kunden_PLZ = @Kunden_PLZ)";
-            this._commandCollection[2].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Kunden_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Kunden_Strasse", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[2].Parameters.Add(new SqlCeParameter("@Kunden_PLZ", System.Data.SqlDbType.NVarChar, 10, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null));
-            this._commandCollection[3] = new SqlCeCommand();
-            this._commandCollection[3].Connection = this.Connection;
-            this._commandCollection[3].CommandText = this._commandCollection[0].CommandText + " WHERE (Kunden_Index = @Kunden_Index)";
-            this._commandCollection[3].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[3].Parameters.Add(new SqlCeParameter("@Kunden_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0] = this.Befehl("SELECT Kunden_Index, Kunden_Name, Kunden_Strasse, Kunden_PLZ, Kunden_Wohnort, Kunden_Rufnummer, Kunden_Bemerkung, " +
+                "Kunden_Fax, Kunden_Email, Kunden_Ansprechpartner, Ansprechpartner_Abteilung, Ansprechpartner_Rufnummer, Ansprechpartner_Email FROM Kunden");
+            this._commandCollection[1] = this.Befehl(this._commandCollection[0].CommandText + " WHERE (Kunden_Name = @Kunden_Name)",
+                new SqlCeParameter("@Kunden_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[2] = this.Befehl(this._commandCollection[0].CommandText + " WHERE (Kunden_Name = @Kunden_Name) AND (Kunden_Strasse = @Kunden_Strasse) AND (Kunden_PLZ = @Kunden_PLZ)",
+                new SqlCeParameter("@Kunden_Name", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@Kunden_Strasse", System.Data.SqlDbType.NVarChar, 50, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null),
+                new SqlCeParameter("@Kunden_PLZ", System.Data.SqlDbType.NVarChar, 10, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[3] = this.Befehl(this._commandCollection[0].CommandText + " WHERE (Kunden_Index = @Kunden_Index)",
+                new SqlCeParameter("@Kunden_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Current, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -58,6 +58,35 @@ namespace Miteza.MitezaDataSetTableAdapters {
 
         protected abstract void InitCommandCollection();
 
+        // Textbefehl auf der Verbindung des Adapters, mit den gegebenen Parametern in dieser Reihenfolge
+        protected SqlCeCommand Befehl(string commandText, params SqlCeParameter[] parameter) {
+            SqlCeCommand command = new SqlCeCommand();
+            command.Connection = this.Connection;
+            command.CommandText = commandText;
+            command.CommandType = System.Data.CommandType.Text;
+            for (int i = 0; (i < parameter.Length); i = (i + 1)) {
+                command.Parameters.Add(parameter[i]);
+            }
+            return command;
+        }
+
+        // SQL-Typ einer Spalte der typisierten Tabelle, für die aus den Spalten gebauten Parameter
+        internal static System.Data.SqlDbType SqlTyp(Type typ) {
+            if ((typ == typeof(string))) {
+                return System.Data.SqlDbType.NVarChar;
+            }
+            if ((typ == typeof(long))) {
+                return System.Data.SqlDbType.BigInt;
+            }
+            if ((typ == typeof(int))) {
+                return System.Data.SqlDbType.Int;
+            }
+            if ((typ == typeof(DateTime))) {
+                return System.Data.SqlDbType.DateTime;
+            }
+            return System.Data.SqlDbType.Real;
+        }
+
         // liest mit dem gesetzten SelectCommand in die Tabelle
         protected int Fuellen(DataTable dataTable) {
             if ((this.ClearBeforeFill == true)) {

@@ -1,33 +1,9 @@
 -- Feste Pruefablaeufe (Vorlage Pruefablauf_fest.sdf): je Norm und Schutzklasse ein Ablauf, die
 -- Bits aus ConstPruefablauf, die Grenzwerte aus Daten.SetDefaultWerte.
--- Erzeugen: sqlite3 Pruefablauf_fest.sdf < Pruefablauf_fest.sql
+-- Erzeugen: cat Pruefablauf.sql Pruefablauf_fest.sql | sqlite3 Pruefablauf_fest.sdf
 CREATE TABLE Pruefung (
    Pruefung_ID INTEGER PRIMARY KEY AUTOINCREMENT, Pruefung_Name nvarchar(50) NOT NULL,
    Pruefung_Name_EN nvarchar(50), Pruefung_Ablauf bigint, Ungueltig bit, Pruefung_Nr int
-);
-CREATE TABLE Grenzwerte (
-   Grenzwerte_Index INTEGER PRIMARY KEY AUTOINCREMENT, Pruefung_Index bigint NOT NULL,
-   RSL_gw_rsl real, RSL_gw_rsl_751 real, RSL_gw_rslx real, RSL_gw_isl real,
-   RSL_gw_leit_laenge real, RISO_gw_sk1 real, RISO_gw_sk2 real, RISO_gw_sk3 real,
-   RISO_gw_sk1_751 real, RISO_gw_sk2_751 real, RISO_gw_751_cf real, RISO_gw_uiso real,
-   IEA_gw_sk1 real, IEA_gw_sk2 real, IEA_gw_sk1_751 real, IEA_gw_sk2_751 real, IABL_gw_sk1 real,
-   IABL_gw_sk2 real, IABL_gw_sk1_751 real, IABL_gw_sk2_751 real, IBER_gw_sk1 real,
-   IBER_gw_sk2 real, IBER_gw_ib real, FUNKT_gw_sk1 real, FUNKT_gw_sk2 real, FUNKT_gw_sk1_751 real,
-   FUNKT_gw_sk2_751 real, PELV_gw_upe real, KABEL_gw_rleitung real, KABEL_gw_leit_laenge real,
-   KABEL_gw_leit_quersch real, IEA_gw_bf real, IEA_gw_cf real, RSL_gw_fest real, RSL_gw_diff real,
-   IEA_gw_751_anm_1 real, IEA_gw_751_anm_2 real, IEA_gw_751_roent_m_sl real,
-   IEA_gw_751_roent_o_sl real, IEA_gw_pabl_defi real, IABL_gw_anm_1_3 real, IABL_gw_anm_2 real,
-   IABL_gw_bf_ac real, IABL_gw_cf_ac real, IABL_gw_bf_dc real, IABL_gw_cf_dc real,
-   KABEL_gw_anz_leiter real, RSL_gw_leit_quersch real, RISO_gw_uiso_sek_pe real,
-   RISO_gw_uiso_prim_sek real, RSL_gw_reserve1 real, RSL_gw_reserve2 real, RSL_gw_reserve3 real,
-   RSL_gw_reserve4 real, RISO_gw_reserve1 real, RISO_gw_reserve2 real, RISO_gw_reserve3 real,
-   RISO_gw_reserve4 real, IEA_gw_reserve1 real, IEA_gw_reserve2 real, IEA_gw_reserve3 real,
-   IEA_gw_reserve4 real, IABL_gw_reserve1 real, IABL_gw_reserve2 real, IABL_gw_reserve3 real,
-   IABL_gw_reserve4 real, IBER_gw_reserve1 real, IBER_gw_reserve2 real, IBER_gw_reserve3 real,
-   IBER_gw_reserve4 real, FUNKT_gw_reserve1 real, FUNKT_gw_reserve2 real, FUNKT_gw_reserve3 real,
-   FUNKT_gw_reserve4 real, KABEL_gw_reserve1 real, KABEL_gw_reserve2 real, KABEL_gw_reserve3 real,
-   KABEL_gw_reserve4 real, PELV_gw_reserve1 real, PELV_gw_reserve2 real, PELV_gw_reserve3 real,
-   PELV_gw_reserve4 real, RISO_gw_sk1_heitz real
 );
 -- SICHK | ANSCHL_TEST | RPE_200 | RISO_PRIM_PE | IPE_DIFF | FUNKT_DIFF | SK_1 | VDE_701_702
 INSERT INTO Pruefung (Pruefung_Name, Pruefung_Name_EN, Pruefung_Ablauf, Ungueltig, Pruefung_Nr) VALUES ('VDE 0701-0702 Schutzklasse I', 'VDE 0701-0702 Protection class I', 19005495, 0, 1);
