@@ -47,26 +47,7 @@ namespace Miteza.Pruefablauf_festDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Pruefung";
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = this.Befehl("INSERT INTO [Pruefung] ([Pruefung_Name], [Pruefung_Name_EN], [Pruefung_Ablauf], [Ungueltig], [Pruefung_Nr]) " +
-                "VALUES (@p1, @p2, @p3, @p4, @p5)", SpaltenParameter());
-            this._adapter.UpdateCommand = this.Befehl("UPDATE [Pruefung] SET [Pruefung_Name] = @p1, [Pruefung_Name_EN] = @p2, [Pruefung_Ablauf] = @p3, [Ungueltig] = @p4, " +
-                "[Pruefung_Nr] = @p5 WHERE (([Pruefung_ID] = @p6))", SpaltenParameter());
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p6", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_ID", System.Data.DataRowVersion.Original, null));
-        }
-
-        /// <summary>
-        /// The columns that insert and update both write, as @p1, @p2, ... in this order; each call
-        /// gives new parameters, as a parameter belongs to one command only.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private static SqlCeParameter[] SpaltenParameter() {
-            return new SqlCeParameter[] {
-                new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Name_EN", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p3", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Ablauf", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p4", System.Data.SqlDbType.Bit, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ungueltig", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p5", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Nr", System.Data.DataRowVersion.Current, null)
-            };
+            this.SchreibBefehle(new Pruefablauf_festDataSet().Pruefung);
         }
 
         // the fixed-sequence database next to the program, as DBPruefablaufOpen does

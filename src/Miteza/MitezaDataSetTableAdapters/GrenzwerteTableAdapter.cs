@@ -24,28 +24,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Grenzwerte";
             this._adapter.TableMappings.Add(tableMapping);
-            this._adapter.InsertCommand = new SqlCeCommand();
-            this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
-            this._adapter.UpdateCommand = new SqlCeCommand();
-            this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
-            MitezaDataSet.GrenzwerteDataTable tabelle = new MitezaDataSet.GrenzwerteDataTable();
-            string spalten = "";
-            string werte = "";
-            string zuweisungen = "";
-            int i = 1;
-            for (; (i < tabelle.Columns.Count); i = (i + 1)) {
-                global::System.Data.DataColumn spalte = tabelle.Columns[i];
-                spalten = spalten + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "]";
-                werte = werte + ((i > 1) ? ", @p" : "@p") + i;
-                zuweisungen = zuweisungen + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "] = @p" + i;
-                this._adapter.InsertCommand.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
-                this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
-            }
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [Grenzwerte] (" + spalten + ") VALUES (" + werte + ")";
-            this._adapter.UpdateCommand.CommandText = "UPDATE [Grenzwerte] SET " + zuweisungen + " WHERE (([Grenzwerte_Index] = @p" + i + "))";
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p" + i, System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Grenzwerte_Index", System.Data.DataRowVersion.Original, null));
+            this.SchreibBefehle(new MitezaDataSet.GrenzwerteDataTable());
         }
 
         /// <summary>

@@ -25,35 +25,7 @@ namespace Miteza.MitezaDataSetTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = this.Befehl("DELETE FROM [Kunden] WHERE (([Kunden_Index] = @p1))",
                 new SqlCeParameter("@p1", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Original, null));
-            this._adapter.InsertCommand = this.Befehl("INSERT INTO [Kunden] ([Kunden_Name], [Kunden_Strasse], [Kunden_PLZ], [Kunden_Wohnort], [Kunden_Rufnummer], " +
-                "[Kunden_Bemerkung], [Kunden_Fax], [Kunden_Email], [Kunden_Ansprechpartner], [Ansprechpartner_Abteilung], " +
-                "[Ansprechpartner_Rufnummer], [Ansprechpartner_Email]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)", SpaltenParameter());
-            this._adapter.UpdateCommand = this.Befehl("UPDATE [Kunden] SET [Kunden_Name] = @p1, [Kunden_Strasse] = @p2, [Kunden_PLZ] = @p3, [Kunden_Wohnort] = @p4, " +
-                "[Kunden_Rufnummer] = @p5, [Kunden_Bemerkung] = @p6, [Kunden_Fax] = @p7, [Kunden_Email] = @p8, [Kunden_Ansprechpartner] = @p9, " +
-                "[Ansprechpartner_Abteilung] = @p10, [Ansprechpartner_Rufnummer] = @p11, [Ansprechpartner_Email] = @p12 WHERE (([Kunden_Index] = @p13))", SpaltenParameter());
-            this._adapter.UpdateCommand.Parameters.Add(new SqlCeParameter("@p13", System.Data.SqlDbType.BigInt, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Index", System.Data.DataRowVersion.Original, null));
-        }
-
-        /// <summary>
-        /// The columns that insert and update both write, as @p1, @p2, ... in this order; each call
-        /// gives new parameters, as a parameter belongs to one command only.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private static SqlCeParameter[] SpaltenParameter() {
-            return new SqlCeParameter[] {
-                new SqlCeParameter("@p1", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Name", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p2", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Strasse", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p3", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_PLZ", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p4", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Wohnort", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p5", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Rufnummer", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p6", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Bemerkung", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p7", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Fax", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p8", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Email", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p9", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Kunden_Ansprechpartner", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p10", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Abteilung", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p11", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Rufnummer", System.Data.DataRowVersion.Current, null),
-                new SqlCeParameter("@p12", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, true, 0, 0, "Ansprechpartner_Email", System.Data.DataRowVersion.Current, null)
-            };
+            this.SchreibBefehle(new MitezaDataSet.KundenDataTable());
         }
 
         /// <summary>

@@ -70,6 +70,33 @@ namespace Miteza.MitezaDataSetTableAdapters {
             return command;
         }
 
+        // Insert und Update aus den Spalten der typisierten Tabelle, als @p1, @p2, ... in Spaltenfolge.
+        // Die erste Spalte ist die Identitätsspalte: das Insert lässt sie aus, das Update findet die
+        // Zeile an ihrem ursprünglichen Wert.
+        protected void SchreibBefehle(DataTable tabelle) {
+            SqlCeCommand insert = this.Befehl("");
+            SqlCeCommand update = this.Befehl("");
+            string spalten = "";
+            string werte = "";
+            string zuweisungen = "";
+            int i = 1;
+            for (; (i < tabelle.Columns.Count); i = (i + 1)) {
+                DataColumn spalte = tabelle.Columns[i];
+                spalten = spalten + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "]";
+                werte = werte + ((i > 1) ? ", @p" : "@p") + i;
+                zuweisungen = zuweisungen + ((i > 1) ? ", [" : "[") + spalte.ColumnName + "] = @p" + i;
+                foreach (SqlCeCommand command in new SqlCeCommand[] { insert, update }) {
+                    command.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(spalte.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, spalte.ColumnName, System.Data.DataRowVersion.Current, null));
+                }
+            }
+            DataColumn schluessel = tabelle.Columns[0];
+            insert.CommandText = "INSERT INTO [" + tabelle.TableName + "] (" + spalten + ") VALUES (" + werte + ")";
+            update.CommandText = "UPDATE [" + tabelle.TableName + "] SET " + zuweisungen + " WHERE (([" + schluessel.ColumnName + "] = @p" + i + "))";
+            update.Parameters.Add(new SqlCeParameter("@p" + i, SqlTyp(schluessel.DataType), 0, System.Data.ParameterDirection.Input, true, 0, 0, schluessel.ColumnName, System.Data.DataRowVersion.Original, null));
+            this._adapter.InsertCommand = insert;
+            this._adapter.UpdateCommand = update;
+        }
+
         // SQL-Typ einer Spalte der typisierten Tabelle, für die aus den Spalten gebauten Parameter
         internal static System.Data.SqlDbType SqlTyp(Type typ) {
             if ((typ == typeof(string))) {
@@ -83,6 +110,9 @@ namespace Miteza.MitezaDataSetTableAdapters {
             }
             if ((typ == typeof(DateTime))) {
                 return System.Data.SqlDbType.DateTime;
+            }
+            if ((typ == typeof(bool))) {
+                return System.Data.SqlDbType.Bit;
             }
             return System.Data.SqlDbType.Real;
         }
