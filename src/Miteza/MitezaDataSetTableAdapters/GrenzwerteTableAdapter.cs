@@ -33,11 +33,8 @@ namespace Miteza.MitezaDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void InitCommandCollection() {
             this._commandCollection = new SqlCeCommand[1];
-            this._commandCollection[0] = new SqlCeCommand();
-            this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM Grenzwerte WHERE (Pruefung_Index = @Pr_Index)";
-            this._commandCollection[0].CommandType = System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new SqlCeParameter("@Pr_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Index", System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0] = this.Befehl("SELECT * FROM Grenzwerte WHERE (Pruefung_Index = @Pr_Index)",
+                new SqlCeParameter("@Pr_Index", System.Data.SqlDbType.BigInt, 8, System.Data.ParameterDirection.Input, true, 0, 0, "Pruefung_Index", System.Data.DataRowVersion.Current, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
