@@ -1512,7 +1512,7 @@ namespace Miteza
             // Only a second press on the device panel runs the test.
             if (!panel_new_ger.Visible)
             {
-                if (comboBox_ident_nr.Text != null)
+                if (comboBox_ident_nr.Text != "")
                 {
                     this.comboBox_ident_nr_SelectedIndexChanged(this, EventArgs.Empty);
                 }
@@ -2444,6 +2444,8 @@ namespace Miteza
             }
             catch (Exception)
             {
+                MainForm.WaitCursorOff();
+                MainForm.myMessageBox.Show(Texte.msg_str_50, Texte.msg_str_caption_3, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
             }
         }
 
@@ -2477,11 +2479,19 @@ namespace Miteza
                     else
                         myGeraetDat.p_nenn = 0;
 
-                    // These three fields are converted without an empty check. An empty text
-                    // throws, and the caller's catch ends the save silently.
-                    myGeraetDat.leit_laenge = Convert.ToSingle(textBox_ger_leit_laenge.Text);
-                    myGeraetDat.anz_leiter = Convert.ToSingle(textBox_ger_anz_leiter.Text);
-                    myGeraetDat.leit_quersch = Convert.ToSingle(textBox_ger_leit_quersch.Text);
+                    // An empty cable field is stored as 0, as it is shown empty when loaded with 0.
+                    if (textBox_ger_leit_laenge.Text != "")
+                        myGeraetDat.leit_laenge = Convert.ToSingle(textBox_ger_leit_laenge.Text);
+                    else
+                        myGeraetDat.leit_laenge = 0;
+                    if (textBox_ger_anz_leiter.Text != "")
+                        myGeraetDat.anz_leiter = Convert.ToSingle(textBox_ger_anz_leiter.Text);
+                    else
+                        myGeraetDat.anz_leiter = 0;
+                    if (textBox_ger_leit_quersch.Text != "")
+                        myGeraetDat.leit_quersch = Convert.ToSingle(textBox_ger_leit_quersch.Text);
+                    else
+                        myGeraetDat.leit_quersch = 0;
                     if (textBox_ger_u_ausg.Text != "")
                         myGeraetDat.u_ausg = Convert.ToSingle(textBox_ger_u_ausg.Text);
                     else
