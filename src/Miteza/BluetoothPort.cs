@@ -67,15 +67,16 @@ namespace Miteza
         }
 
         /// <summary>
-        /// Assumes a virtual port was created; after Close the shared client is closed but still
-        /// held in m_bthCl.
+        /// Closes the virtual port if one was created; the shared client is closed and replaced
+        /// by a new one in m_bthCl.
         /// </summary>
         public static void Close()
         {
-            m_bthVirtualPort.Close();
-            m_bthVirtualPort.Dispose();
+            m_bthVirtualPort?.Close();
+            m_bthVirtualPort?.Dispose();
             m_bthVirtualPort = null;
             m_bthCl.Close();
+            m_bthCl = new BluetoothClient();
             m_bluetoothAddress = "";
         }
 
@@ -143,7 +144,7 @@ namespace Miteza
                 if (m_ConnectedDevice == null)
                     MainForm.myMessageBox.Show(Texte.msg_str_59, Texte.msg_str_caption_3, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 else
-                    CreateVitualPort(m_BluetoothCOMPort, bt_adresse, pin_code);
+                    CreateVitualPort(m_BluetoothCOMPort, m_ConnectedDevice.DeviceAddress.ToString(), pin_code);
             }
             catch (Exception)
             {
