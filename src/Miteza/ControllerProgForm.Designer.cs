@@ -73,6 +73,11 @@ namespace Miteza
                         }
                         System.Windows.Forms.Application.DoEvents();
                     }
+
+                    if (this.DialogResult != System.Windows.Forms.DialogResult.OK)
+                    {
+                        this.DialogResult = System.Windows.Forms.DialogResult.Abort;
+                    }
                 }
                 else
                 {
@@ -160,6 +165,11 @@ namespace Miteza
                                     MainForm.myMessPort.WriteString(strLine);
                                 }
                                 System.Windows.Forms.Application.DoEvents();
+                            }
+
+                            if (i == 0)
+                            {
+                                return ret;
                             }
                         }
                         sr.Close();
