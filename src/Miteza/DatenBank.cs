@@ -2288,7 +2288,7 @@ namespace Miteza
             if (kunden_table_adapter.FillByKunden_Name(mitezaDataSet.Kunden, kunde) > 0)
             {
                //! den Kunden-Datensatz einlesen 
-               kundenRow = mitezaDataSet.Kunden.Rows[0];
+               kundenRow = mitezaDataSet.Kunden.Rows[count_kunden_row];
                //! den entsprechenden Geraeteatz anhand der Gerätenummer einlesen
                if (geraete_table_adapter.FillByGeraete_ID_Kunden_Index(mitezaDataSet.Geraete,
                    geraete_id, Convert.ToInt64(kundenRow[Konstanten.KUS_INDEX])) > 0)
