@@ -41,7 +41,7 @@ namespace Miteza
         }
         ~DatumZeitForm()
         {
-            this.Dispose();
+            this.Dispose(false);
         }
 
         private void DatumZeitForm_Activated(object sender, EventArgs e)
