@@ -93,16 +93,16 @@ namespace Miteza
 
         private static void Com7StateChanged(Boolean state)
         {
-            // The port is toggled on its open state, not on the new value, so a report that
-            // disagrees with the actual port state closes an open port or opens a closed one.
+            // The port is opened or closed to match the new value, and only when its
+            // actual open state differs from that value.
             if (m_bCom7 != state)
             {
                     m_bCom7 = state;
-                    if (MainForm.myDruckerPort.IsOpen)
+                    if (!m_bCom7 && MainForm.myDruckerPort.IsOpen)
                     {
                         MainForm.myDruckerPort.CloseDruckerPort();
                     }
-                    else
+                    else if (m_bCom7 && !MainForm.myDruckerPort.IsOpen)
                     {
                         MainForm.myDruckerPort.OpenDruckerPort();
                     }
