@@ -9,7 +9,7 @@ namespace Miteza
             // The reset comes first because it clears earlier settings; a character set chosen
             // before it would be lost.
             MainForm.myDruckerPort.WriteString((char)0x1b + "@");		 //Initialisieren = Drucker l?sen
-            MainForm.myDruckerPort.WriteString((char)0x1b + "#" + (char)0); //0 = Deutschland
+            MainForm.myDruckerPort.WriteString((char)0x1b + "R" + (char)2); //2 = Deutschland
             MainForm.myDruckerPort.WriteString((char)0x1b + "S" + (char)3); //Speicher f?r Tabulator
         }
         public void GetStatus()
