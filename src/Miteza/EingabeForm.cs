@@ -71,7 +71,7 @@ namespace Miteza
 
 		~EingabeForm()
 		{
-			Dispose();
+			Dispose(false);
 		}
 
         private void EingabeForm_Load(object sender, EventArgs e)
@@ -118,9 +118,9 @@ namespace Miteza
 
             my_cursor_pos = textBoxEingabe.SelectionStart;
 
-            // Input is refused once the cursor reaches MaxLength. The check uses the cursor
-            // position, not the text length.
-            if (my_cursor_pos < textBoxEingabe.MaxLength)
+            // Input is refused once the text reaches MaxLength. The check uses the text length,
+            // not the cursor position.
+            if (textBoxEingabe.Text.Length < textBoxEingabe.MaxLength)
             {
                 // The space key is recognised by its caption "Space" and inserts a blank instead
                 // of its caption text.
