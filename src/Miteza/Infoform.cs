@@ -321,6 +321,7 @@ namespace Miteza
                     radioButton_riso_cf.Visible = (MainForm.myDaten.CheckSklStatus(8)) ? true : false;
                     if (MainForm.myDaten.CheckSklStatus(8)) Text = Texte.info_frm_riso_tst_751_str;
                     else                                      Text = Texte.info_frm_riso_tst_701_702_str;
+                    RISO_PanelOn();
                     break;
                 case "IEA":
                     break;
