@@ -642,31 +642,30 @@ namespace Miteza
 
                 XmlNode attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SystemDat/IniConfig:Sprache", nsmgr);
                 // An empty element keeps the current default. If the element is missing, attr is
-                // null and the NullReferenceException ends the whole read, leaving all later
-                // fields at their defaults.
-                if (attr.InnerText != "")
+                // null and only that field keeps its default; reading goes on with the next one.
+                if (attr != null && attr.InnerText != "")
                 {
                     System_Sprache = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SystemDat/IniConfig:Passwort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     System_Passwort = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SystemDat/IniConfig:Testintervall", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     // Convert.ToUInt16 throws on values above 65535 or negatives, which ends the
                     // read at this element.
                     System_Testintervall = Convert.ToUInt16(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SystemDat/IniConfig:Einstellung", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     System_Einstellung = Convert.ToUInt16(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SystemDat/IniConfig:DateNextTest", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     // The file holds the date in UTC in the sortable "s" form written by
                     // WriteIniFile; it is turned back into local time here. Example: a stored
@@ -674,204 +673,204 @@ namespace Miteza
                     System_DateNextTest = Convert.ToDateTime(attr.InnerText).ToLocalTime();
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SystemDat/IniConfig:AlleAnzeigen", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     System_AlleAnzeigen = Convert.ToBoolean(attr.InnerText);
                 }
 
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerMessPort/IniConfig:BaudrateMessPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Baudrate_MessPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerMessPort/IniConfig:ParityMessPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     // Parity text is compared exactly; an unknown spelling, or Mark and Space,
                     // becomes Parity.None rather than failing.
                     Parity_MessPort = ParityAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerMessPort/IniConfig:DatenBitsMessPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DatenBits_MessPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerMessPort/IniConfig:StopBitsMessPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     // An unknown spelling, or OnePointFive, becomes StopBits.None; note that
                     // SerialPort refuses StopBits.None when the port is configured.
                     StopBits_MessPort = StopBitsAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerMessPort/IniConfig:PortNameMessPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     PortName_MessPort = attr.InnerText;
                 }
 
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerScanerPort/IniConfig:BaudrateScanerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Baudrate_ScanerPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerScanerPort/IniConfig:ParityScanerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Parity_ScanerPort = ParityAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerScanerPort/IniConfig:DatenBitsScanerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DatenBits_ScanerPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerScanerPort/IniConfig:StopBitsScanerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     StopBits_ScanerPort = StopBitsAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerScanerPort/IniConfig:PortNameScanerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     PortName_ScanerPort = attr.InnerText;
                 }
 
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:DatenbankDat/IniConfig:DBPath", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DB_Path = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:DatenbankDat/IniConfig:DBName", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DB_Name = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:DatenbankDat/IniConfig:KundenName", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DB_KundenName = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:DatenbankDat/IniConfig:KundenIndex", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DB_KundenIndex = Convert.ToInt64(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:DatenbankDat/IniConfig:CountKundenRow", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DB_CountKundenRow = Convert.ToInt32(attr.InnerText);
                 }
 
 
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:PrueferDat/IniConfig:Firma", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Pruefer_Firma = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:PrueferDat/IniConfig:PLZ_Ort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Pruefer_PLZ_Ort = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:PrueferDat/IniConfig:Auftrags_Nr", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Pruefer_Auftrags_Nr = UnEscapeXML(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:PrueferDat/IniConfig:Pruefer", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Pruefer_Pruefer = UnEscapeXML(attr.InnerText);
                 }
 
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:BaudrateDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Baudrate_DruckerPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:ParityDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Parity_DruckerPort = ParityAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:DatenBitsDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DatenBits_DruckerPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:StopBitsDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     StopBits_DruckerPort = StopBitsAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:PortNameDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     PortName_DruckerPort = attr.InnerText;
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:BTDeviceNameDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     BTDeviceName_DruckerPort = attr.InnerText;
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:BTDeviceAdresseDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     BTDeviceAdresse_DruckerPort = attr.InnerText;
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerDruckerPort/IniConfig:BTDevicePinCodeDruckerPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     BTDevicePinCode_DruckerPort = attr.InnerText;
                 }
 
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerRFIDPort/IniConfig:BaudrateRFIDPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Baudrate_RFIDPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerRFIDPort/IniConfig:ParityRFIDPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Parity_RFIDPort = ParityAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerRFIDPort/IniConfig:DatenBitsRFIDPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DatenBits_RFIDPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerRFIDPort/IniConfig:StopBitsRFIDPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     StopBits_RFIDPort = StopBitsAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerRFIDPort/IniConfig:PortNameRFIDPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     PortName_RFIDPort = attr.InnerText;
                 }
 
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerPcPort/IniConfig:BaudratePcPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Baudrate_PcPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerPcPort/IniConfig:ParityPcPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     Parity_PcPort = ParityAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerPcPort/IniConfig:DatenBitsPcPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     DatenBits_PcPort = Convert.ToInt32(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerPcPort/IniConfig:StopBitsPcPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     StopBits_PcPort = StopBitsAnalysis(attr.InnerText);
                 }
                 attr = xDoc.SelectSingleNode("/IniConfig:IniConfig/IniConfig:SerPcPort/IniConfig:PortNamePcPort", nsmgr);
-                if (attr.InnerText != "")
+                if (attr != null && attr.InnerText != "")
                 {
                     PortName_PcPort = attr.InnerText;
                 }
