@@ -72,6 +72,7 @@ namespace Miteza
 			XmlDocument xDocIniST750 = new XmlDocument();	// XML-Dokument 
 			
 			
+			XmlReader xReadIniST750 = null;
 			try {
 				// XML-Diese Datei mit SchemaDatei validieren
 				XmlReaderSettings rSettings = new XmlReaderSettings();
@@ -79,7 +80,7 @@ namespace Miteza
 				rSettings.Schemas.Add(null, Konstanten.PathXSDSchemaIniST750);
 				
 				// XML-Daten für XmlReader aufbereiten
-				XmlReader xReadIniST750 = XmlReader.Create(new XmlTextReader(Konstanten.PathXMLIniST750) { XmlResolver = null }, rSettings);
+				xReadIniST750 = XmlReader.Create(new XmlTextReader(Konstanten.PathXMLIniST750) { XmlResolver = null }, rSettings);
 				xDocIniST750.Load(xReadIniST750);
 				
 				// Um mit den Methoden SelectSingleNode und SelectNodes auf einzelne Knoten zugreifen zu können
@@ -94,9 +95,9 @@ namespace Miteza
 				
 				// Geräteeinstellungen lesen
 				selectedNode = xDocIniST750.SelectSingleNode("/IniSystemST750:IniSystemST750/IniSystemST750:GeräteEinstellungen/IniSystemST750:GerEinstellungen", nsmgr);
-				// An empty element keeps the current value. Text above 4294967295 makes the
-				// conversion throw even though the field is a ulong.
-				if (selectedNode.InnerText != "") {GerEinstellungen = Convert.ToUInt32(selectedNode.InnerText);}
+				// An empty element keeps the current value. The text must fit the ulong field
+				// to convert.
+				if (selectedNode.InnerText != "") {GerEinstellungen = Convert.ToUInt64(selectedNode.InnerText);}
 
 				// Länderkennung lesen
 				selectedNode = xDocIniST750.SelectSingleNode("/IniSystemST750:IniSystemST750/IniSystemST750:GeräteEinstellungen/IniSystemST750:LandesName", nsmgr);
@@ -112,6 +113,7 @@ namespace Miteza
 			catch(Exception ex) { } 	// An existing file could not be loaded
 									// use Standardsettings and recreate the XML-File
 
+			finally { if (xReadIniST750 != null) xReadIniST750.Close(); }
 			IniST750.WriteIniFile();
 		}
 		
