@@ -1299,6 +1299,7 @@ namespace Miteza
             }
             catch (Exception)
             {
+                MainForm.myMessageBox.Show(Texte.msg_str_21, Texte.msg_str_caption_3, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 
             }
             finally 
