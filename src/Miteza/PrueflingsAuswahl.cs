@@ -832,6 +832,10 @@ namespace Miteza
             this.textBox_ger_bemerkung.Enabled = true;
             this.textBox_ger_pruefintervall.Enabled = true;
             this.textBox_ger_pnenn.Enabled = true;
+            this.textBox_ger_leit_laenge.Enabled = true;
+            this.textBox_ger_anz_leiter.Enabled = true;
+            this.textBox_ger_leit_quersch.Enabled = true;
+            this.textBox_ger_u_ausg.Enabled = true;
             this.dateTimePicker_ger.Enabled = true;
             this.textBox_ger_next_pruefung.Enabled = true;
             this.comboBox_ger_pr_ablauf.Enabled = true;
@@ -1271,8 +1275,12 @@ namespace Miteza
         {
             if (this.textBox_ger_pnenn.Text != "")
             {
-                MainForm.eingabe_zusatzdat.p_nenn =
-                    Convert.ToSingle(this.textBox_ger_pnenn.Text);
+                try
+                {
+                    MainForm.eingabe_zusatzdat.p_nenn =
+                        Convert.ToSingle(this.textBox_ger_pnenn.Text);
+                }
+                catch (Exception) { }
             }
             else
             {
