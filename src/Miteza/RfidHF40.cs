@@ -181,6 +181,8 @@ namespace Miteza
             bool write_ok = false;
 
             StopRfidTimer();
+            lock (thisLock)
+            {
             // Takes the UID and transponder type the port last reported and sends that type to the
             // reader before any page access.
             myRfidDat.uid = MainForm.myRFIDPort.UID;
@@ -344,6 +346,7 @@ namespace Miteza
                 SetReadWriteKennung(0x00, false); // kein READ / WRITE
                 SetLED_Off();
             }
+            }
         }
 
 
@@ -354,7 +357,13 @@ namespace Miteza
         private void UeberwachungsTimeOutTick(object sender)
         {
             StopUeberwachungsTimeOut();
-            CheckRfidReader();
+            try
+            {
+                CheckRfidReader();
+            }
+            catch (System.Exception)
+            {
+            }
             StartUeberwachungsTimeOut();
         }
 
@@ -391,7 +400,7 @@ namespace Miteza
         delegate void ControlUpdater(string text);
         
         /// <summary>
-        /// Called from the timer thread, so the update goes through Control.Invoke onto the form's
+        /// Called from the timer thread, so the update goes through Control.BeginInvoke onto the form's
         /// UI thread. Only the first non-null form in the order selection, auto, setup receives the
         /// number. Returns false for a null number or when no form is set.
         /// </summary>
@@ -405,19 +414,19 @@ namespace Miteza
                 if (myPrueflingsAuswahlForm != null)
                 {
                     cud = new ControlUpdater(myPrueflingsAuswahlForm.SetIdentNr);
-                    myPrueflingsAuswahlForm.Invoke(cud, new object[] { ident_nr });
+                    myPrueflingsAuswahlForm.BeginInvoke(cud, new object[] { ident_nr });
                     ok = true;
                 }
                 else if (myAutoForm != null)
                 {
                     cud = new ControlUpdater(myAutoForm.SetIdentNr);
-                    myAutoForm.Invoke(cud, new object[] { ident_nr });
+                    myAutoForm.BeginInvoke(cud, new object[] { ident_nr });
                     ok = true;
                 }
                 else if (mySetupForm != null)
                 {
                     cud = new ControlUpdater(mySetupForm.SetIdentNr);
-                    mySetupForm.Invoke(cud, new object[] { ident_nr });
+                    mySetupForm.BeginInvoke(cud, new object[] { ident_nr });
                     ok = true;
                 }
 			}
@@ -517,10 +526,9 @@ namespace Miteza
                 if (CeckError() == 0x00 && MainForm.myRFIDPort.EmpfMessage.Substring(0, 5) != "m0100")
                 {
                     MainForm.myRfid.myRfidDat.uid = MainForm.myRFIDPort.EmpfMessage.Substring(5, 16);
-                    // Characters 7-8 are parsed as decimal, because Convert.ToByte is called
-                    // without a base. Non-digit characters there throw, and nothing in this method
-                    // catches that.
-                    MainForm.myRfid.myRfidDat.trp_type = Convert.ToByte(MainForm.myRFIDPort.EmpfMessage.Substring(7, 2));
+                    // Characters 7-8 are parsed as hex. Non-hex characters there throw, and nothing
+                    // in this method catches that.
+                    MainForm.myRfid.myRfidDat.trp_type = Convert.ToByte(MainForm.myRFIDPort.EmpfMessage.Substring(7, 2), 16);
                     return (MainForm.myRFIDPort.EmpfMessage.Substring(5, 16));
                 }
                 else
@@ -536,9 +544,8 @@ namespace Miteza
 
 
        /// <summary>
-       /// The reader's reply has a hex length at characters 1-2 that counts the 7-character header.
-       /// Subtracting 7 leaves the payload length. Example: "20" hex = 32 characters, minus 7 gives
-       /// 25 characters of data.
+       /// The reader's reply echoes the 7-character command header. The payload of length bytes
+       /// follows as length*2 hex digits.
        /// </summary>
        public string ReadRfidDat(int page, int length)
         {
@@ -553,7 +560,7 @@ namespace Miteza
             {
                 if (CeckError() == 0x00 && MainForm.myRFIDPort.EmpfMessage.Substring(0, 7) == sendeMessage)
                 {
-                    int str_laenge = Convert.ToInt32(MainForm.myRFIDPort.EmpfMessage.Substring(1, 2), 16) - 7;
+                    int str_laenge = length * 2;
                     return (MainForm.myRFIDPort.EmpfMessage.Substring(7, str_laenge));
                 }
                 else
