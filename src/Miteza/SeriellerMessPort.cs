@@ -314,10 +314,12 @@ namespace Miteza
 		{
 			lock(this.thisLock)
 			{
-				while(mySerDatMessPort.t_ready || mySerDatMessPort.r_ready)
-				{
-					Application.DoEvents();
-				}
+				if(!(mySerDatMessPort.t_ready || mySerDatMessPort.r_ready))
+					return true;
+			}
+			while(mySerDatMessPort.t_ready || mySerDatMessPort.r_ready)
+			{
+				Application.DoEvents();
 			}
 			return true;
 		}
@@ -363,6 +365,8 @@ namespace Miteza
 			}
 			catch(Exception)
 			{
+				mySerDatMessPort.t_ready	= false;
+				mySerDatMessPort.anz_svers	= 0;
 			}
 		}
 		public void WriteString(string text)
