@@ -19,13 +19,18 @@ namespace Miteza
             try
             {
                 Program.frmSplash.IncProgressBar();
-                // If the stored settings are invalid, the port stays null and every later member
-                // that touches it throws or silently fails.
-                SerScanerPort = new SerialPort(IniConfig.PortNameScanerPort, IniConfig.BaudrateScanerPort, IniConfig.ParityScanerPort, IniConfig.DatenBitsScanerPort, IniConfig.StopBitsScanerPort);
+                // If the stored settings are invalid, the port keeps its default values for the
+                // rejected and remaining settings, so later members still have a port to work on.
+                SerScanerPort = new SerialPort();
                 SerScanerPort.DataReceived += new SerialDataReceivedEventHandler(OnSerialDataReceived);
                 SerScanerPort.PinChanged += new SerialPinChangedEventHandler(OnSerialPinChanged);
                 SerScanerPort.ErrorReceived += new SerialErrorReceivedEventHandler(OnSerialErrorReceived);
                 SeriellerEmpfang.Starten(() => SerScanerPort, OnSerialDataReceived);
+                SerScanerPort.PortName = IniConfig.PortNameScanerPort;
+                SerScanerPort.BaudRate = IniConfig.BaudrateScanerPort;
+                SerScanerPort.Parity = IniConfig.ParityScanerPort;
+                SerScanerPort.DataBits = IniConfig.DatenBitsScanerPort;
+                SerScanerPort.StopBits = IniConfig.StopBitsScanerPort;
             }
             catch (Exception /* ex */ )
             {
