@@ -241,7 +241,7 @@ namespace Miteza
 
 		~SetupForm()
 		{
-			base.Dispose();
+			base.Dispose(false);
 		}
 	}
 }
