@@ -357,10 +357,10 @@ namespace Miteza
                         if (MainForm.myMitezaDB.DBDelGeraetDB(comboBox_ident_nr, comboBox_datenbank.Text, comboBox_kunde.Text))
                         {
                             GrundstellungGerDatenForm("");
-                            // Index 0 assumes the identity list still holds at least one entry
-                            // after the delete. An empty list throws here, and the catch below
-                            // swallows the exception.
-                            comboBox_ident_nr.SelectedIndex = 0;
+                            // Index 0 is selected only when the identity list still holds at
+                            // least one entry after the delete.
+                            if (comboBox_ident_nr.Items.Count > 0)
+                                comboBox_ident_nr.SelectedIndex = 0;
                             AutoForm.change_db_daten = true;
                             PrueflingsAuswahl.change_db_daten = true;
                         }
