@@ -12,8 +12,7 @@ namespace Miteza
 		/// <summary>
 		/// Dispatches on whichever panel is visible; the first match wins, so the order of the
 		/// checks decides which save runs when several panels are visible. Any exception is
-		/// swallowed and the finally block always clears the wait cursor, so a failed save gives no
-		/// message.
+		/// shown in a message box and the finally block always clears the wait cursor.
 		/// </summary>
 		private void button_save_Click(object sender, System.EventArgs e)
 		{
@@ -289,9 +288,8 @@ namespace Miteza
 
 							if((this.textBox_ger_ident_nr.Text != "") && (Char.IsLetterOrDigit(this.textBox_ger_ident_nr.Text, 0) == true))
 							{							
-								// A bad number or date aborts the rest of the field copy without
-								// any message. The device is then saved with whatever fields were
-								// already filled in.
+								// A bad number or date aborts the field copy with a message, and
+								// the device is not saved.
 								try
 								{
 									ger_dat.ident_nr = this.textBox_ger_ident_nr.Text;
@@ -344,7 +342,12 @@ namespace Miteza
 									ger_dat.pr_ablauf = MainForm.myMitezaDB.DBGetPruefAblauf(this.comboBox_ger_pr_ablauf.Text);
 									ger_dat.pr_optionen = MainForm.eingabe_zusatzdat.zusatz_pruef;
 								}
-								catch(Exception){}
+								catch(Exception)
+								{
+									MainForm.myMessageBox.Show(Miteza.Texte.msg_str_50, Miteza.Texte.msg_str_caption_3,
+										MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+									return;
+								}
 
 							   // neuen ged.Prüfling in Datenbank schreiben
 							   if(MainForm.myMitezaDB.DBAddNewGeraetDB(this.comboBox_ident_nr, this.comboBox_datenbank.Text,
@@ -396,7 +399,11 @@ namespace Miteza
 					}
 				} 
 			}
-			catch(Exception){}
+			catch(Exception)
+			{
+				MainForm.myMessageBox.Show(Miteza.Texte.msg_str_21, Miteza.Texte.msg_str_caption_3,
+					MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+			}
 			finally
 			{
 				MainForm.WaitCursorClr();
