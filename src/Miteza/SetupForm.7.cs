@@ -23,8 +23,8 @@ namespace Miteza
 
             #region Funktion
 
-            // Any text that does not parse makes Convert throw, and the empty catch drops the rest
-            // of the case, SetGwDat and the save silently. Fields assigned before the bad box are
+            // Any text that does not parse makes Convert throw, and the catch drops the rest
+            // of the case, SetGwDat and the save and shows the error. Fields assigned before the bad box are
             // already changed in mygwdat but are never stored.
             try
             {
@@ -264,7 +264,10 @@ namespace Miteza
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                MainForm.myMessageBox.Show(Texte.msg_str_50, Texte.msg_str_caption_2, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+            }
 
             #endregion
         }
@@ -291,21 +294,24 @@ namespace Miteza
                 // Throwing inside the loop would leave it stopped.
                 MainForm.StopWatchDog();
                 this.checkBox_nullkalibr.Checked = false;
-                // There is no timeout, so the loop waits until the instrument sets bit 64. The bar
+                // The loop waits until the instrument sets bit 64 or a status request gets no answer within 1 s. The bar
                 // stops at 120 steps of 250 ms, about 30 s, even if it takes longer. DoEvents
                 // keeps the UI painting, but it also lets other handlers run during the wait.
                 while (!MainForm.myDaten.CheckSysStatus(64))
                 {
                     System.Windows.Forms.Application.DoEvents();
                     System.Threading.Thread.Sleep(250);
-                    MainForm.myMessPort.ReadDaten(1, 0x0L);
+                    if (!MainForm.myMessPort.ReadDaten(1, 0x0001))
+                    {
+                        break;
+                    }
                     if (this.progressBar_kalibr.Value < this.progressBar_kalibr.Maximum)
                     {
                         this.progressBar_kalibr.Value++;
                     }
                 }
                 MainForm.StartWatchDog();
-                // Shows the final state of bit 64, which is always set once the loop exits.
+                // Shows the final state of bit 64, which stays clear if a status read failed.
                 this.checkBox_nullkalibr.Checked = MainForm.myDaten.CheckSysStatus(64);
                 progressBar_kalibr.Visible = false;
                 label_fortschrittanzeige.Visible = false;
@@ -332,7 +338,10 @@ namespace Miteza
                 while (!MainForm.myDaten.CheckSysStatus(128))
                 {
                     System.Windows.Forms.Application.DoEvents();
-                    MainForm.myMessPort.ReadDaten(1, 0x0L);
+                    if (!MainForm.myMessPort.ReadDaten(1, 0x0001))
+                    {
+                        break;
+                    }
                     System.Threading.Thread.Sleep(250);
                     if (this.progressBar_kalibr.Value < this.progressBar_kalibr.Maximum)
                     {
