@@ -653,9 +653,14 @@ namespace Miteza
         {
             if (textBox_ger_pnenn.Text != "")
             {
-                // Text that is not a number throws here, because there is no try block in this
-                // handler.
-                MainForm.eingabe_zusatzdat.p_nenn = Convert.ToSingle(textBox_ger_pnenn.Text);
+                // Text that is not a number is ignored and the previous value stays.
+                try
+                {
+                    MainForm.eingabe_zusatzdat.p_nenn = Convert.ToSingle(textBox_ger_pnenn.Text);
+                }
+                catch (Exception)
+                {
+                }
             }
             else
             {
@@ -667,46 +672,58 @@ namespace Miteza
 
         private void textBox_gw_leit_laenge_TextChanged(object sender, EventArgs e)
         {
-            if (textBox_gw_leit_laenge.Text != "" &&
-                textBox_gw_leit_quersch.Text != "" &&
-                textBox_gw_anz_leiter.Text != "" &&
-                Convert.ToSingle(textBox_gw_leit_quersch.Text) > 0.0)
+            try
             {
-                // Resistance of the whole run: length times conductor count divided by 56 times
-                // cross-section. For example 5 m, 3 conductors, 1.5 mm² gives 15 / 84, about 0.179
-                // ohm. The cross-section must be above zero to keep the divisor non-zero. If any
-                // field is empty nothing is written and the previous value stays. The text is
-                // converted with the current culture, so a decimal comma like "1,5" is expected
-                // there.
-                Single gw_rleitung = (Convert.ToSingle(textBox_gw_leit_laenge.Text) *
-                                             Convert.ToSingle(textBox_gw_anz_leiter.Text)) /
-                                            (56f *
-                                             Convert.ToSingle(textBox_gw_leit_quersch.Text));
-                textBox_gw_rleitung.Text = gw_rleitung.ToString();
+                if (textBox_gw_leit_laenge.Text != "" &&
+                    textBox_gw_leit_quersch.Text != "" &&
+                    textBox_gw_anz_leiter.Text != "" &&
+                    Convert.ToSingle(textBox_gw_leit_quersch.Text) > 0.0)
+                {
+                    // Resistance of the whole run: length times conductor count divided by 56 times
+                    // cross-section. For example 5 m, 3 conductors, 1.5 mm² gives 15 / 84, about 0.179
+                    // ohm. The cross-section must be above zero to keep the divisor non-zero. If any
+                    // field is empty nothing is written and the previous value stays. The text is
+                    // converted with the current culture, so a decimal comma like "1,5" is expected
+                    // there.
+                    Single gw_rleitung = (Convert.ToSingle(textBox_gw_leit_laenge.Text) *
+                                                 Convert.ToSingle(textBox_gw_anz_leiter.Text)) /
+                                                (56f *
+                                                 Convert.ToSingle(textBox_gw_leit_quersch.Text));
+                    textBox_gw_rleitung.Text = gw_rleitung.ToString();
+                }
+            }
+            catch (Exception)
+            {
             }
         }
 
         private void textBox_gw_rsl_leit_quersch_TextChanged(object sender, EventArgs e)
         {
-            if (textBox_gw_rsl_laeng.Text != "" &&
-                textBox_gw_rsl_leit_quersch.Text != "" &&
-                Convert.ToSingle(textBox_gw_rsl_leit_quersch.Text) > (Single)1.5)
+            try
             {
-                // Resistance of a single conductor: length divided by 56 times cross-section. For
-                // example 10 m at 2.5 mm² gives 10 / 140, about 0.071 ohm. It is only computed
-                // above 1.5 mm².
-                Single r_sl_lk = Convert.ToSingle(textBox_gw_rsl_laeng.Text) /
-                                      (56f *
-                                       Convert.ToSingle(textBox_gw_rsl_leit_quersch.Text));
-                textBox_gw_rsl_701_702.Text = r_sl_lk.ToString("0.###");
-                textBox_gw_rsl_751.Text = r_sl_lk.ToString("0.###");
+                if (textBox_gw_rsl_laeng.Text != "" &&
+                    textBox_gw_rsl_leit_quersch.Text != "" &&
+                    Convert.ToSingle(textBox_gw_rsl_leit_quersch.Text) > (Single)1.5)
+                {
+                    // Resistance of a single conductor: length divided by 56 times cross-section. For
+                    // example 10 m at 2.5 mm² gives 10 / 140, about 0.071 ohm. It is only computed
+                    // above 1.5 mm².
+                    Single r_sl_lk = Convert.ToSingle(textBox_gw_rsl_laeng.Text) /
+                                          (56f *
+                                           Convert.ToSingle(textBox_gw_rsl_leit_quersch.Text));
+                    textBox_gw_rsl_701_702.Text = r_sl_lk.ToString("0.###");
+                    textBox_gw_rsl_751.Text = r_sl_lk.ToString("0.###");
+                }
+                else
+                {
+                    // For an empty field or a cross-section of 1.5 mm² or less, both limits fall back
+                    // to a fixed 0.3 ohm.
+                    textBox_gw_rsl_701_702.Text = 0.3f.ToString("0.###");
+                    textBox_gw_rsl_751.Text = 0.3f.ToString("0.###");
+                }
             }
-            else
+            catch (Exception)
             {
-                // For an empty field or a cross-section of 1.5 mm² or less, both limits fall back
-                // to a fixed 0.3 ohm.
-                textBox_gw_rsl_701_702.Text = 0.3f.ToString("0.###");
-                textBox_gw_rsl_751.Text = 0.3f.ToString("0.###");
             }
         }
     }
