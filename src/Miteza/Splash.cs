@@ -106,7 +106,7 @@ namespace Miteza
 
         ~Splash()
         {
-            this.Dispose();
+            this.Dispose(false);
         }
 
         private TransparentLabel transparentLabel_splash_1;
