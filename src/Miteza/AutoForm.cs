@@ -1112,7 +1112,7 @@ namespace Miteza
 
         ~AutoForm()
         {
-            this.Dispose();
+            this.Dispose(false);
         }
 
         #endregion Programmteil Form-Basic

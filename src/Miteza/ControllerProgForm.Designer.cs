@@ -35,7 +35,7 @@ namespace Miteza
 
         ~ControllerProgForm()
         {
-            this.Dispose(); 
+            this.Dispose(false); 
         }
 
         private void ControllerProgForm_Activated(object sender, EventArgs e)

@@ -102,7 +102,7 @@ namespace Miteza
 
 		~HilfeForm()
 		{
-			this.Dispose();
+			this.Dispose(false);
 		}
 
 		/// <summary>

@@ -62,7 +62,7 @@ namespace Miteza
     }
     ~KalibrierForm()
     {
-      Dispose();
+      Dispose(false);
     }
 
     #region Vom Windows Form-Designer generierter Code              que: Setup

@@ -333,7 +333,7 @@ namespace Miteza
 
         ~LanguageRegionForm()
         {
-            this.Dispose();
+            this.Dispose(false);
         }
 
         private void LanguageRegionForm_Load(object sender, System.EventArgs e)

@@ -268,7 +268,7 @@ namespace Miteza
 
         ~MainForm()
         {
-            Dispose();
+            Dispose(false);
         }
 
         /// <summary>

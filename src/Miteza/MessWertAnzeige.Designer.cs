@@ -1085,7 +1085,7 @@ namespace Miteza
 
         ~MessWertAnzeige()
         {
-            Dispose();
+            Dispose(false);
         }
 
         private void MessWertAnzeige_Load(object sender, EventArgs e)

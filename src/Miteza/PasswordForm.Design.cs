@@ -37,7 +37,7 @@ namespace Miteza
         }
         ~PasswordForm()
         {
-            Dispose();
+            Dispose(false);
         }
 
         private void Password_Activated(object sender, EventArgs e)

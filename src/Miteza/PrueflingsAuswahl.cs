@@ -1494,7 +1494,7 @@ namespace Miteza
 
         ~PrueflingsAuswahl()
         {
-            Dispose();
+            Dispose(false);
         }
         #endregion
     }
