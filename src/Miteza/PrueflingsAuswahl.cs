@@ -355,7 +355,11 @@ namespace Miteza
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                MainForm.WaitCursorOff();
+                MainForm.myMessageBox.Show(Texte.msg_str_50, Texte.msg_str_caption_3, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+            }
             finally
             {
                 this.gradientFilledButton_save.Enabled = true;
@@ -1063,11 +1067,19 @@ namespace Miteza
                     {
                         geraeteDat.p_nenn = 0;
                     }
-                    // These three are parsed without an empty check, so an empty field throws here
-                    // and button_save_Click's catch swallows it.
-                    geraeteDat.leit_laenge = Convert.ToSingle(this.textBox_ger_leit_laenge.Text);
-                    geraeteDat.anz_leiter = Convert.ToSingle(this.textBox_ger_anz_leiter.Text);
-                    geraeteDat.leit_quersch = Convert.ToSingle(this.textBox_ger_leit_quersch.Text);
+                    // An empty cable field is stored as 0, as it is shown empty when loaded with 0.
+                    if (this.textBox_ger_leit_laenge.Text != "")
+                        geraeteDat.leit_laenge = Convert.ToSingle(this.textBox_ger_leit_laenge.Text);
+                    else
+                        geraeteDat.leit_laenge = 0;
+                    if (this.textBox_ger_anz_leiter.Text != "")
+                        geraeteDat.anz_leiter = Convert.ToSingle(this.textBox_ger_anz_leiter.Text);
+                    else
+                        geraeteDat.anz_leiter = 0;
+                    if (this.textBox_ger_leit_quersch.Text != "")
+                        geraeteDat.leit_quersch = Convert.ToSingle(this.textBox_ger_leit_quersch.Text);
+                    else
+                        geraeteDat.leit_quersch = 0;
                     if (this.textBox_ger_u_ausg.Text != "")
                     {
                         geraeteDat.u_ausg = Convert.ToSingle(this.textBox_ger_u_ausg.Text);
