@@ -620,6 +620,7 @@ namespace Miteza
         public static void ReadIniFile()
         {
             XmlDocument xDoc = new XmlDocument();
+            System.Xml.XmlReader reader = null;
             try
             {
                 System.Xml.XmlReaderSettings settings = new XmlReaderSettings();
@@ -632,7 +633,7 @@ namespace Miteza
                 // No resolver: external entities or DTDs referenced by the file are not fetched
                 // while reading.
                 textReader.XmlResolver = null;
-                System.Xml.XmlReader reader = System.Xml.XmlReader.Create(textReader, settings);
+                reader = System.Xml.XmlReader.Create(textReader, settings);
 
                 xDoc.Load(reader);
                 XmlNamespaceManager nsmgr = new XmlNamespaceManager(xDoc.NameTable);
@@ -875,15 +876,13 @@ namespace Miteza
                     PortName_PcPort = attr.InnerText;
                 }
 
-                // The reader is closed only on success; after an exception the file handle stays
-                // with the unclosed reader until it is collected.
-                reader.Close();
-
             }
             catch (Exception)
             {
                 // On error the values read so far and the defaults stay in use.
             }
+            // The reader is closed also after an exception, so WriteIniFile can write the file.
+            finally { if (reader != null) reader.Close(); }
             // Rewrite IniConfig.xml file with (again) or new added items, for backward compatibility!!
             WriteIniFile();
         }
