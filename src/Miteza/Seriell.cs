@@ -158,7 +158,7 @@ namespace Miteza
                                {
                                    case "m":
                                        mySerDatRFIDPort.uid = empfString.Substring(5, 16);
-                                       mySerDatRFIDPort.trp_type = Convert.ToByte(empfString.Substring(7, 2));
+                                       mySerDatRFIDPort.trp_type = Convert.ToByte(empfString.Substring(7, 2), 16);
                                        break;
 
                                }
@@ -185,7 +185,7 @@ namespace Miteza
                                     try
                                     {
                                         mySerDatRFIDPort.uid = empfString.Substring(8, 16);
-                                        mySerDatRFIDPort.trp_type = Convert.ToByte(empfString.Substring(10, 2));
+                                        mySerDatRFIDPort.trp_type = Convert.ToByte(empfString.Substring(10, 2), 16);
                                         mySerDatRFIDPort.empf_message = empfString.Substring(7, len);
                                     }
                                     catch (System.Exception){ }
@@ -238,7 +238,7 @@ namespace Miteza
                                         {
                                             mySerDatRFIDPort.empf_message = empfString.Substring(0, 16);
                                             mySerDatRFIDPort.uid = empfString.Substring(0, 16);
-                                            mySerDatRFIDPort.trp_type = Convert.ToByte(empfString.Substring(2, 2));
+                                            mySerDatRFIDPort.trp_type = Convert.ToByte(empfString.Substring(2, 2), 16);
                                             MainForm.myRfid.StartRfidTimer();
                                         }
                                         else if (MainForm.myRfid.myRfidDat.scan_typ == 32)
