@@ -540,13 +540,19 @@ namespace Miteza
             {
                 Program.frmSplash.IncProgressBar();
 
-                SerPcPort = new System.IO.Ports.SerialPort(IniConfig.PortNamePcPort, IniConfig.BaudratePcPort, IniConfig.ParityPcPort, 
-                                                           IniConfig.DatenBitsPcPort, IniConfig.StopBitsPcPort);
+                // If the stored settings are invalid, the port keeps its default values for the
+                // rejected and remaining settings, as the scanner port does.
+                SerPcPort = new System.IO.Ports.SerialPort();
                 
                 SerPcPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(OnSerialDataReceived);
                 SerPcPort.PinChanged += new System.IO.Ports.SerialPinChangedEventHandler(OnSerialPinChanged);
                 SerPcPort.ErrorReceived += new System.IO.Ports.SerialErrorReceivedEventHandler(OnSerialErrorReceived);
                 SeriellerEmpfang.Starten(() => SerPcPort, OnSerialDataReceived);
+                SerPcPort.PortName = IniConfig.PortNamePcPort;
+                SerPcPort.BaudRate = IniConfig.BaudratePcPort;
+                SerPcPort.Parity = IniConfig.ParityPcPort;
+                SerPcPort.DataBits = IniConfig.DatenBitsPcPort;
+                SerPcPort.StopBits = IniConfig.StopBitsPcPort;
             }
             catch (System.Exception){ }
         }
