@@ -181,6 +181,22 @@ namespace Miteza.Tests
             Assert.True(db.DBGetZalsazoGeraete(ref gelesen.GeraeteDat, "G-100", (int)kd.kunden_index));
             Assert.True(db.DBGetZalsazoErgebnisse(ref gelesen, "G-100", kunde.name, (DateTime)cbDatum.SelectedItem));
             Assert.Equal(0.12f, gelesen.MwDat.RSLMwDat.mw_rsl);
+
+            // zweiter Kunde gleichen Namens mit eigenem G-100: gelesen wird das Ergebnis des gewählten
+            KundenDat zweiter = kunde;
+            zweiter.strasse = "Ringstr. 7";
+            Assert.True(db.DBAddNewKundeDB(ref cbKunde, zweiter, new KundenDat(), 0));
+            db.DBCountKundenRow = 1;
+            NeuesGeraet("Ergebnisse", "Toaster");
+            db.DBGetZalsazoKundenByAnschrift(ref kd, kunde.name, zweiter.strasse, kunde.plz);
+            Assert.True(db.DBGetZalsazoGeraete(ref dat.GeraeteDat, "G-100", (int)kd.kunden_index));
+            dat.Ergebnisse.pr_datum = dat.Ergebnisse.pr_datum.AddDays(1);
+            dat.MwDat.RSLMwDat.mw_rsl = 0.25f;
+            Assert.True(db.DBSetZalsazoErgebnisse(dat, "G-100", kd.kunden_index));
+            Assert.Equal(1, db.DBSetComboBoxPruefDatum(ref cbDatum, "Ergebnisse", "G-100", DateTime.MinValue, db.DBGetKundenRowsIndexByName(1, kunde.name), true));
+            Assert.True(db.DBGetZalsazoErgebnisse(ref gelesen, "G-100", kunde.name, (DateTime)cbDatum.SelectedItem));
+            Assert.Equal(0.25f, gelesen.MwDat.RSLMwDat.mw_rsl);
+            db.DBCountKundenRow = 0;
         }
 
         // Setup > Prüfabläufe: neu, Liste, Auswahl, löschen (SetupForm.4.cs, SetupForm.Designer.cs, SetupForm.8.cs).

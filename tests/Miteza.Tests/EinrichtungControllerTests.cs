@@ -86,12 +86,16 @@ namespace Miteza.Tests
             Assert.Equal(230.0f / 225.0f, MainForm.myDaten.GetKalibrDat().kor_faktor_u_verbr);
         }
 
-        // Experten > Firmware-Update: jede Zeile der Hex-Datei auf der Karte quittiert, danach Controller neu gelesen
-        [Fact]
-        public void FirmwareZeilenweiseGesendetUndQuittiert()
+        // Experten > Firmware-Update: jede Zeile der Hex-Datei auf der Karte quittiert, danach Controller neu gelesen.
+        // Eine Zeile mit falscher Prüfsumme quittiert der Controller nie: Abbruch ohne Endesatz, nichts neu gelesen.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void FirmwareZeilenweiseGesendetUndQuittiert(bool falscheZeile)
         {
             string[] zeilen = { ":10000000000102030405060708090A0B0C0D0E0F78", ":10001000101112131415161718191A1B1C1D1E1F68",
                 ":10002000202122232425262728292A2B2C2D2E2F58", ":00000001FF" };
+            if (falscheZeile) zeilen[1] = zeilen[1].Replace("1F68", "1F00");
             File.WriteAllLines(Konstanten.HEX_File_1, zeilen);
             string log = Path.Combine(Geraete.Ordner, "devices.log");
             long vorher = new FileInfo(log).Length;
@@ -110,6 +114,12 @@ namespace Miteza.Tests
             {
                 r.BaseStream.Seek(vorher, SeekOrigin.Begin);
                 neu = r.ReadToEnd();
+            }
+            if (falscheZeile)
+            {
+                Assert.DoesNotContain("Firmware:", neu);
+                Assert.Equal(0.9f, MainForm.myDaten.CopyDefaultGwDat().RSLGwDat.gw_rsl);
+                return;
             }
             Assert.Contains("Firmware: 48 Bytes geladen", neu);     // jede Datenzeile genau einmal
             Assert.Equal(0.3f, MainForm.myDaten.CopyDefaultGwDat().RSLGwDat.gw_rsl);   // nach OK neu gelesen

@@ -30,6 +30,14 @@ namespace Miteza.Tests
             Assert.Equal("Elektro Müller & Söhne", IniConfig.PrueferFirma);
             Assert.Equal((ushort)24, IniConfig.SystemTestintervall);
             Assert.Equal((ushort)2055, IniST750.IniST750LandesCode);
+
+            // eine Datei ohne ein Element (ältere Version): die übrigen werden trotzdem gelesen
+            string ohne = File.ReadAllText("IniConfig.gespeichert");
+            int anfang = ohne.IndexOf("<IniConfig:Einstellung>"), ende = ohne.IndexOf("</IniConfig:Einstellung>") + "</IniConfig:Einstellung>".Length;
+            IniConfig.PrueferFirma = "anders";
+            File.WriteAllText(Konstanten.PathXMLIniConfig, ohne.Remove(anfang, ende - anfang));
+            IniConfig.ReadIniFile();
+            Assert.Equal("Elektro Müller & Söhne", IniConfig.PrueferFirma);
         }
     }
 }
