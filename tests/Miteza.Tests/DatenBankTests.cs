@@ -52,7 +52,7 @@ namespace Miteza.Tests
         readonly KundenDat kunde = new KundenDat { name = "Elektro Huber", strasse = "Hauptstr. 1", plz = "80331", wohnort = "München" };
         ComboBox cbKunde = new ComboBox(), cbIdent = new ComboBox();
 
-        // Setup > Datenbank > Neu (SetupForm.4.cs), Kunde und Gerät wie in SetupForm.4.cs/8.cs.
+        // Setup > Datenbank > Neu (SetupForm.SpeichernUndInfo.cs), Kunde und Gerät wie in SetupForm.SpeichernUndInfo.cs/TastenUndAuswahl.cs.
         void NeueDatenbank(string name)
         {
             File.Delete(Path.Combine(Konstanten.LW_StorageCard, name + Konstanten.DB_Ext));
@@ -147,7 +147,7 @@ namespace Miteza.Tests
             Assert.Equal(0, db.DBGetGeraeteCount(kundenIndex));
         }
 
-        // Messwerte > Speichern (MessWertAnzeige), dann Setup > Messwerte: Datum wählen (SetupForm.10.cs/8.cs).
+        // Messwerte > Speichern (MessWertAnzeige), dann Setup > Messwerte: Datum wählen (SetupForm.TastenleistenUndBluetooth.cs/TastenUndAuswahl.cs).
         [Fact]
         public void ErgebnisWirdGespeichertUndNachDatumGelistet()
         {
@@ -199,7 +199,7 @@ namespace Miteza.Tests
             db.DBCountKundenRow = 0;
         }
 
-        // Setup > Prüfabläufe: neu, Liste, Auswahl, löschen (SetupForm.4.cs, SetupForm.Designer.cs, SetupForm.8.cs).
+        // Setup > Prüfabläufe: neu, Liste, Auswahl, löschen (SetupForm.SpeichernUndInfo.cs, SetupForm.Designer.cs, SetupForm.TastenUndAuswahl.cs).
         [Fact]
         public void VariablerPruefablaufSpeichernListenLadenLoeschen()
         {
@@ -211,7 +211,7 @@ namespace Miteza.Tests
             Assert.False(db.DBCheckPruefAblaufVar("Werkstatt", 0));
             Assert.True(db.DBSetPruefAblaufVar("Werkstatt", 0, 0x1220013UL, gw));
 
-            // Auswahl über den Index, wie beim Bearbeiten eines Geräts (SetupForm.9.cs)
+            // Auswahl über den Index, wie beim Bearbeiten eines Geräts (SetupForm.EinstellungenUndPruefling.cs)
             long num = (long)db.DBGetPruefAblaufIndex("Werkstatt");
             ComboBox cbAblauf = new ComboBox();
             Assert.True(db.DBSetComboBoxGerPruefAblauf(ref cbAblauf, "", (ulong)num, 0));

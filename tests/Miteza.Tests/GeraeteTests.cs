@@ -72,7 +72,7 @@ namespace Miteza.Tests
         }
 
         // Start (MainForm_Load): Geräteversion; Setup > Grenzwerte speichern und Werkseinstellung
-        // lesen (SetupForm.7.cs, SetupForm.Designer.cs)
+        // lesen (SetupForm.GrenzwerteUndKalibrierung.cs, SetupForm.Designer.cs)
         [Fact]
         public void ControllerSatzLesenGrenzwerteSchreibenUndZuruecklesen()
         {
