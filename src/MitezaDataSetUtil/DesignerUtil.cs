@@ -1,4 +1,4 @@
-namespace ZalteNia {
+namespace MitezaDataSetUtil {
     using System.Reflection;
     
     
