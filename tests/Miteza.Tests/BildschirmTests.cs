@@ -8,7 +8,7 @@ using static Miteza.Tests.Bedienung;
 
 namespace Miteza.Tests
 {
-    // J13 Bildschirmtastatur und J6 Hilfe, modal geöffnet wie vom Programm; Tasten werden wie ein
+    // Bildschirmtastatur und Hilfe, modal geöffnet wie vom Programm; Tasten werden wie ein
     // Tipp ausgelöst (Button.PerformClick, bei GradientFilledButton dessen OnClick).
     public class BildschirmTests : IClassFixture<Programm>
     {

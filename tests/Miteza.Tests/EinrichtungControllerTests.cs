@@ -10,7 +10,7 @@ using static Miteza.Tests.Bedienung;
 
 namespace Miteza.Tests
 {
-    // Setup am Messcontroller-Stellvertreter: Systemgrenzwerte (J7), Kalibrierung (J8), Firmware (J17).
+    // Setup am Messcontroller-Stellvertreter: Systemgrenzwerte, Kalibrierung, Firmware.
     // Bedient wird SetupForm wie vom Hauptfenster geöffnet; Meldungen beantwortet Programm mit Ja.
     public class EinrichtungControllerTests : IClassFixture<Geraete>
     {

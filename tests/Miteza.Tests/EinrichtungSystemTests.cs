@@ -10,7 +10,7 @@ using static Miteza.Tests.Bedienung;
 
 namespace Miteza.Tests
 {
-    // J9 System-Setup, J10 Experten, J12 Datum/Uhrzeit, J16 Speicherkarte: die Knöpfe der Formulare
+    // System-Setup, Experten, Datum/Uhrzeit, Speicherkarte: die Knöpfe der Formulare
     // wie vom Benutzer gedrückt (ihre Click-Methoden), Systemstellvertreter coredll im Programmordner.
     public class EinrichtungSystemTests : IClassFixture<Programm>
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Miteza.Tests
 {
-    // J9: gespeicherte Einstellungen werden beim nächsten Start (ReadIniFile) wieder gelesen.
+    // Gespeicherte Einstellungen werden beim nächsten Start (ReadIniFile) wieder gelesen.
     public class EinstellungenTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using static Miteza.Tests.Bedienung;
 
 namespace Miteza.Tests
 {
-    // J2-J4: Prüfungen über InfoForm/TestForm und den automatischen Ablauf (AutoForm) gegen den
+    // Prüfungen über InfoForm/TestForm und den automatischen Ablauf (AutoForm) gegen den
     // Messcontroller-Stellvertreter. Ein Timer spielt den Prüfer: er drückt, was der Ablauf verlangt.
     public class PruefungTests : IClassFixture<Geraete>, IDisposable
     {
