@@ -1877,7 +1877,7 @@ namespace Miteza
                 {
                     MainForm.myMitezaDB.DBCountKundenRow--;
                     DataRow myKunde = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(MainForm.myMitezaDB.DBCountKundenRow, comboBox_kunde.Text);
-                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, (string)Convert.ToString(myKunde["Kunden_Name"]), (string)Convert.ToString(myKunde["Kunden_Strasse"]), (string)Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
+                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, Convert.ToString(myKunde["Kunden_Name"]), Convert.ToString(myKunde["Kunden_Strasse"]), Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
                     {
                         MainForm.myDaten.SetKundenDat(myKundenDat);
                         textBox_kunde_name.Text = myKundenDat.name;
@@ -1925,7 +1925,7 @@ namespace Miteza
                 {
                     MainForm.myMitezaDB.DBCountKundenRow++;
                     DataRow myKunde = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(MainForm.myMitezaDB.DBCountKundenRow, comboBox_kunde.Text);
-                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, (string)Convert.ToString(myKunde["Kunden_Name"]), (string)Convert.ToString(myKunde["Kunden_Strasse"]), (string)Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
+                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, Convert.ToString(myKunde["Kunden_Name"]), Convert.ToString(myKunde["Kunden_Strasse"]), Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
                     {
                         MainForm.myDaten.SetKundenDat(myKundenDat);
                         textBox_kunde_name.Text = myKundenDat.name;
@@ -2305,7 +2305,7 @@ namespace Miteza
                         db_prueflings_anz = MainForm.myMitezaDB.DBSetComboBoxIdentNr(ref comboBox_ident_nr, comboBox_datenbank.Text, null, dateTimePicker_next_test.Value.Date, DateTime.MinValue, myKunde, textBox_suchfeld.Text, 0, true, true);
                     }
 
-                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, (string)Convert.ToString(myKunde["Kunden_Name"]), (string)Convert.ToString(myKunde["Kunden_Strasse"]), (string)Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
+                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, Convert.ToString(myKunde["Kunden_Name"]), Convert.ToString(myKunde["Kunden_Strasse"]), Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
                         MainForm.myDaten.SetKundenDat(myKundenDat);
                 }
                 else
@@ -2313,7 +2313,7 @@ namespace Miteza
                     MainForm.myMitezaDB.DBMaxKundenAnz = anz;
                     MainForm.myMitezaDB.DBCountKundenRow = 0;
                     myKunde = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(0, comboBox_kunde.Text);
-                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, (string)Convert.ToString(myKunde["Kunden_Name"]), (string)Convert.ToString(myKunde["Kunden_Strasse"]), (string)Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
+                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref myKundenDat, Convert.ToString(myKunde["Kunden_Name"]), Convert.ToString(myKunde["Kunden_Strasse"]), Convert.ToString(myKunde["Kunden_PLZ"])) > 0)
                     {
                         MainForm.myDaten.SetKundenDat(myKundenDat);
                         textBox_kunde_name.Text = myKundenDat.name;
@@ -2360,7 +2360,7 @@ namespace Miteza
                     // The customer row is chosen by the current index into the duplicate-name
                     // list, so DBCountKundenRow must match the displayed customer.
                     myKunde = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(MainForm.myMitezaDB.DBCountKundenRow, comboBox_kunde.Text);
-                    if (MainForm.myMitezaDB.DBGetZalsazoGeraete(ref myGeraetDat, comboBox_ident_nr.Text, (int)Convert.ToInt32(myKunde["Kunden_Index"])))
+                    if (MainForm.myMitezaDB.DBGetZalsazoGeraete(ref myGeraetDat, comboBox_ident_nr.Text, Convert.ToInt32(myKunde["Kunden_Index"])))
                     {
                         try
                         {

@@ -625,12 +625,12 @@ namespace Miteza
               (MainForm.myMessPort.CheckNachrOk(64)))
           {
             FunktMwDat myfunktMwDat = MainForm.myDaten.GetFunktMwDat();
-            this.textBox_messw1.Text = ((float)myfunktMwDat.mw_funkt_u_l1).ToString("##0.0");
-            this.textBox_messw2.Text = ((float)myfunktMwDat.mw_funkt_i_l1).ToString("#0.00");
-            this.textBox_messw3.Text = ((float)myfunktMwDat.mw_funkt_ifehler).ToString("#0.000");
+            this.textBox_messw1.Text = myfunktMwDat.mw_funkt_u_l1.ToString("##0.0");
+            this.textBox_messw2.Text = myfunktMwDat.mw_funkt_i_l1.ToString("#0.00");
+            this.textBox_messw3.Text = myfunktMwDat.mw_funkt_ifehler.ToString("#0.000");
 
-            this.textBox_istw1.Text = ((float)(myfunktMwDat.mw_funkt_u_l1 * mykalibrdat.kor_faktor_u_verbr)).ToString("##0.0" );
-            this.textBox_istw2.Text = ((float)(myfunktMwDat.mw_funkt_i_l1 * mykalibrdat.kor_faktor_i_verbr)).ToString("#0.00");
+            this.textBox_istw1.Text = (myfunktMwDat.mw_funkt_u_l1 * mykalibrdat.kor_faktor_u_verbr).ToString("##0.0" );
+            this.textBox_istw2.Text = (myfunktMwDat.mw_funkt_i_l1 * mykalibrdat.kor_faktor_i_verbr).ToString("#0.00");
             if (MainForm.myDaten.CheckSlStatus((int)SollwertStatus.Fehler))
                 this.gradientFilledButton_polarity.Text = "N-L";
             else
@@ -644,23 +644,23 @@ namespace Miteza
             if ((myfunktMwDat.mw_funkt_ifehler < 5.0) && (myfunktMwDat.mw_funkt_ifehler > 2.5))
             {
               if (MainForm.myDaten.CheckErrStatus((int)ErrorStatus.Ifehler))
-                this.textBox_istw3.Text = ((float)(myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_l_1)).ToString("#0.000");
+                this.textBox_istw3.Text = (myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_l_1).ToString("#0.000");
               else
-                this.textBox_istw3.Text = ((float)(myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_n_1)).ToString("#0.000");
+                this.textBox_istw3.Text = (myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_n_1).ToString("#0.000");
             }
             else if ((myfunktMwDat.mw_funkt_ifehler < 2.0) && (myfunktMwDat.mw_funkt_ifehler > 0.3))
             {
               if (MainForm.myDaten.CheckErrStatus((int)ErrorStatus.Ifehler))
-                this.textBox_istw3.Text = ((float)(myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_l_10)).ToString("#0.000");
+                this.textBox_istw3.Text = (myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_l_10).ToString("#0.000");
               else
-                this.textBox_istw3.Text = ((float)(myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_n_10)).ToString("#0.000");
+                this.textBox_istw3.Text = (myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_n_10).ToString("#0.000");
             }
             else if ((myfunktMwDat.mw_funkt_ifehler < 0.20))
             {
               if (MainForm.myDaten.CheckErrStatus((int)ErrorStatus.Ifehler))
-                this.textBox_istw3.Text = ((float)(myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_l_100)).ToString("#0.000");
+                this.textBox_istw3.Text = (myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_l_100).ToString("#0.000");
               else
-                this.textBox_istw3.Text = ((float)(myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_n_100)).ToString("#0.000");
+                this.textBox_istw3.Text = (myfunktMwDat.mw_funkt_ifehler * mykalibrdat.kor_faktor_i_diff_verst_n_100).ToString("#0.000");
             }
             else
               this.textBox_istw3.Text = "---";
@@ -671,20 +671,20 @@ namespace Miteza
               (MainForm.myMessPort.CheckNachrOk(4)))
           {
             RIsoMwDat myrisoMwDat = MainForm.myDaten.GetRIsoMwDat();
-            this.textBox_messw1.Text = ((float)myrisoMwDat.mw_uiso).ToString("##0.0");
-            this.textBox_messw2.Text = ((float)myrisoMwDat.mw_iiso).ToString("#0.000");
-            this.textBox_messw3.Text = ((float)myrisoMwDat.mw_riso).ToString("#0.000");
+            this.textBox_messw1.Text = myrisoMwDat.mw_uiso.ToString("##0.0");
+            this.textBox_messw2.Text = myrisoMwDat.mw_iiso.ToString("#0.000");
+            this.textBox_messw3.Text = myrisoMwDat.mw_riso.ToString("#0.000");
 
-            this.textBox_istw1.Text = ((float)(myrisoMwDat.mw_uiso * mykalibrdat.kor_faktor_u_iso)).ToString("##0.0");
-            this.textBox_istw2.Text = ((float)(myrisoMwDat.mw_iiso * mykalibrdat.kor_faktor_i_iso)).ToString("#0.000");
+            this.textBox_istw1.Text = (myrisoMwDat.mw_uiso * mykalibrdat.kor_faktor_u_iso).ToString("##0.0");
+            this.textBox_istw2.Text = (myrisoMwDat.mw_iiso * mykalibrdat.kor_faktor_i_iso).ToString("#0.000");
             // Same band scheme for the insulation resistance: (0.5, 1.5), (1.5, 2.5) and (6.5,
             // 75.0). Exactly 1.5, and everything in 2.5 to 6.5, shows "---".
             if ((myrisoMwDat.mw_riso < 1.5) && (myrisoMwDat.mw_riso > 0.5))
-              this.textBox_istw3.Text = ((float)(myrisoMwDat.mw_riso * mykalibrdat.kor_faktor_riso_verst_1)).ToString("#0.000");
+              this.textBox_istw3.Text = (myrisoMwDat.mw_riso * mykalibrdat.kor_faktor_riso_verst_1).ToString("#0.000");
             else if ((myrisoMwDat.mw_riso < 2.5) && (myrisoMwDat.mw_riso > 1.5))
-              this.textBox_istw3.Text = ((float)(myrisoMwDat.mw_riso * mykalibrdat.kor_faktor_riso_verst_10)).ToString("#0.000");
+              this.textBox_istw3.Text = (myrisoMwDat.mw_riso * mykalibrdat.kor_faktor_riso_verst_10).ToString("#0.000");
             else if ((myrisoMwDat.mw_riso < 75.0) && (myrisoMwDat.mw_riso > 6.5))
-              this.textBox_istw3.Text = ((float)(myrisoMwDat.mw_riso * mykalibrdat.kor_faktor_riso_verst_100)).ToString("#0.000");
+              this.textBox_istw3.Text = (myrisoMwDat.mw_riso * mykalibrdat.kor_faktor_riso_verst_100).ToString("#0.000");
             else
               this.textBox_istw3.Text = "---";
           }
@@ -694,18 +694,18 @@ namespace Miteza
               (MainForm.myMessPort.CheckNachrOk(16)))
           {
             IABLMwDat myiablMwDat = MainForm.myDaten.GetIABLMwDat();
-            this.textBox_messw1.Text = ((float)myiablMwDat.mw_uvers).ToString("##0.0");
-            this.textBox_messw2.Text = ((float)myiablMwDat.mw_iabl).ToString("#0.000");
+            this.textBox_messw1.Text = myiablMwDat.mw_uvers.ToString("##0.0");
+            this.textBox_messw2.Text = myiablMwDat.mw_iabl.ToString("#0.000");
 
-            this.textBox_istw1.Text = ((float)(myiablMwDat.mw_uvers * mykalibrdat.kor_faktor_u_eabl_str)).ToString("##0.0");
+            this.textBox_istw1.Text = (myiablMwDat.mw_uvers * mykalibrdat.kor_faktor_u_eabl_str).ToString("##0.0");
             // Leakage current bands: (2.5, 5.0), (0.25, 2.0) and below 0.15. Values between them
             // show "---".
             if ((myiablMwDat.mw_iabl < 5.0) && (myiablMwDat.mw_iabl > 2.5))
-              this.textBox_istw2.Text = ((float)(myiablMwDat.mw_iabl * mykalibrdat.kor_faktor_i_eabl_verst_1)).ToString("#0.000");
+              this.textBox_istw2.Text = (myiablMwDat.mw_iabl * mykalibrdat.kor_faktor_i_eabl_verst_1).ToString("#0.000");
             else if ((myiablMwDat.mw_iabl < 2.0) && (myiablMwDat.mw_iabl > 0.25))
-              this.textBox_istw2.Text = ((float)(myiablMwDat.mw_iabl * mykalibrdat.kor_faktor_i_eabl_verst_10)).ToString("#0.000");
+              this.textBox_istw2.Text = (myiablMwDat.mw_iabl * mykalibrdat.kor_faktor_i_eabl_verst_10).ToString("#0.000");
             else if ((myiablMwDat.mw_iabl < 0.15))
-              this.textBox_istw2.Text = ((float)(myiablMwDat.mw_iabl * mykalibrdat.kor_faktor_i_eabl_verst_100)).ToString("#0.000");
+              this.textBox_istw2.Text = (myiablMwDat.mw_iabl * mykalibrdat.kor_faktor_i_eabl_verst_100).ToString("#0.000");
             else
               this.textBox_istw2.Text = "---";
           }
@@ -716,10 +716,10 @@ namespace Miteza
           {
             RSLMwDat myrslMwDat = MainForm.myDaten.GetRSLMwDat();
             GerVersDat mygervDat = MainForm.myDaten.GetGerVersDat();
-            this.textBox_messw1.Text = ((float)myrslMwDat.mw_usl).ToString("##0.000");
-            this.textBox_messw2.Text = ((float)myrslMwDat.mw_isl).ToString("#0.000");
+            this.textBox_messw1.Text = myrslMwDat.mw_usl.ToString("##0.000");
+            this.textBox_messw2.Text = myrslMwDat.mw_isl.ToString("#0.000");
 
-            this.textBox_istw2.Text = ((float)(myrslMwDat.mw_isl * mykalibrdat.kor_faktor_i_rsl_200ma)).ToString("#0.000");
+            this.textBox_istw2.Text = (myrslMwDat.mw_isl * mykalibrdat.kor_faktor_i_rsl_200ma).ToString("#0.000");
 
             // HACK; für Software-Versionen vor V1.02 wurde der USL-Kalibr-Wert im 'mw_usl' übermittelt!
             //
@@ -728,14 +728,14 @@ namespace Miteza
               // Raw values between 0.5 and 3.5, or exactly 0.1, match no branch here, so istw1
               // keeps whatever it showed last.
               if (myrslMwDat.mw_usl > 3.5)
-                this.textBox_istw1.Text = ((float)(myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_200ma)).ToString("#0.000");
+                this.textBox_istw1.Text = (myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_200ma).ToString("#0.000");
               else if ((myrslMwDat.mw_usl < 0.5) && (myrslMwDat.mw_usl > 0.1))
-                this.textBox_istw1.Text = ((float)(myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_verst_10)).ToString("#0.000");
+                this.textBox_istw1.Text = (myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_verst_10).ToString("#0.000");
               else if ((myrslMwDat.mw_usl < 0.1))
-                this.textBox_istw1.Text = ((float)(myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_verst_100)).ToString("#0.000");
+                this.textBox_istw1.Text = (myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_verst_100).ToString("#0.000");
             }
             else
-              this.textBox_istw1.Text = ((float)(myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_200ma)).ToString("##0.000");
+              this.textBox_istw1.Text = (myrslMwDat.mw_usl * mykalibrdat.kor_faktor_u_rsl_200ma).ToString("##0.000");
           }
           break;
         case "PELV":
@@ -743,9 +743,9 @@ namespace Miteza
               (MainForm.myMessPort.CheckNachrOk(128)))
           {
             PelvMwDat mypelvMwDat = MainForm.myDaten.GetPelvMwDat();
-            this.textBox_messw1.Text = ((float)mypelvMwDat.mw_pelv_upe).ToString("##0.0");
+            this.textBox_messw1.Text = mypelvMwDat.mw_pelv_upe.ToString("##0.0");
 
-            this.textBox_istw1.Text = ((float)(mypelvMwDat.mw_pelv_upe * mykalibrdat.kor_faktor_u_pelv)).ToString("##0.0");
+            this.textBox_istw1.Text = (mypelvMwDat.mw_pelv_upe * mykalibrdat.kor_faktor_u_pelv).ToString("##0.0");
           }
           break;
         case "Durchg":
@@ -753,17 +753,17 @@ namespace Miteza
               (MainForm.myMessPort.CheckNachrOk(512)))
           {
             DurchGangMwDat mydurchgMwDat = MainForm.myDaten.GetDurchGangMwDat();
-            this.textBox_messw1.Text = ((float)mydurchgMwDat.mw_durchg_u).ToString("##0.0##");
-            this.textBox_messw2.Text = ((float)mydurchgMwDat.mw_durchg_i).ToString("##0.0##");
-            this.textBox_messw3.Text = ((float)mydurchgMwDat.mw_durchg_r).ToString("##0.0###");
+            this.textBox_messw1.Text = mydurchgMwDat.mw_durchg_u.ToString("##0.0##");
+            this.textBox_messw2.Text = mydurchgMwDat.mw_durchg_i.ToString("##0.0##");
+            this.textBox_messw3.Text = mydurchgMwDat.mw_durchg_r.ToString("##0.0###");
 
             // For continuity, voltage and current are shown uncorrected. Only the resistance has
             // the stored lead offset subtracted, and the result is clamped at 0.0 so it never goes
             // negative.
-            this.textBox_istw1.Text = ((float)(mydurchgMwDat.mw_durchg_u)).ToString("##0.0##");
-            this.textBox_istw2.Text = ((float)(mydurchgMwDat.mw_durchg_i)).ToString("##0.0##");
+            this.textBox_istw1.Text = mydurchgMwDat.mw_durchg_u.ToString("##0.0##");
+            this.textBox_istw2.Text = mydurchgMwDat.mw_durchg_i.ToString("##0.0##");
             if (mydurchgMwDat.mw_durchg_r > mykalibrdat.ref_durchg)
-              this.textBox_istw3.Text = ((float)(mydurchgMwDat.mw_durchg_r - mykalibrdat.ref_durchg)).ToString("##0.0###");
+              this.textBox_istw3.Text = (mydurchgMwDat.mw_durchg_r - mykalibrdat.ref_durchg).ToString("##0.0###");
             else
               this.textBox_istw3.Text = "0.0";
           }

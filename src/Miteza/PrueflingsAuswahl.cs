@@ -505,7 +505,7 @@ namespace Miteza
                         // left and right buttons move it within 0..DBMaxKundenAnz-1.
                         MainForm.myMitezaDB.DBCountKundenRow = 0;
                         myRow = MainForm.myMitezaDB.DBGetKundenRowsByName(this.comboBox_kunde.Text);
-                        if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString((object)myRow["Kunden_Name"]), Convert.ToString((object)myRow["Kunden_Strasse"]), Convert.ToString((object)myRow["Kunden_PLZ"])) > 0)
+                        if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString(myRow["Kunden_Name"]), Convert.ToString(myRow["Kunden_Strasse"]), Convert.ToString(myRow["Kunden_PLZ"])) > 0)
                         {
                             MainForm.myDaten.SetKundenDat(kundenDat);
                         }
@@ -520,7 +520,7 @@ namespace Miteza
                         // Several customers share the name; the first is shown and the user steps
                         // through the rest with left and right, then confirms with OK.
                         myRow = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(0, comboBox_kunde.Text);
-                        if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString((object)myRow["Kunden_Name"]), Convert.ToString((object)myRow["Kunden_Strasse"]), Convert.ToString((object)myRow["Kunden_PLZ"])) > 0)
+                        if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString(myRow["Kunden_Name"]), Convert.ToString(myRow["Kunden_Strasse"]), Convert.ToString(myRow["Kunden_PLZ"])) > 0)
                         {
                             MainForm.myDaten.SetKundenDat(kundenDat);
                             textBox_kunde_name.Text = kundenDat.name;
@@ -1167,7 +1167,7 @@ namespace Miteza
                 {
                     MainForm.myMitezaDB.DBCountKundenRow++;
                     myRow = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(MainForm.myMitezaDB.DBCountKundenRow, comboBox_kunde.Text);
-                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString((object)myRow["Kunden_Name"]), Convert.ToString((object)myRow["Kunden_Strasse"]), Convert.ToString((object)myRow["Kunden_PLZ"])) > 0)
+                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString(myRow["Kunden_Name"]), Convert.ToString(myRow["Kunden_Strasse"]), Convert.ToString(myRow["Kunden_PLZ"])) > 0)
                     {
                         MainForm.myDaten.SetKundenDat(kundenDat);
                         textBox_kunde_name.Text = kundenDat.name;
@@ -1213,7 +1213,7 @@ namespace Miteza
                 {
                     MainForm.myMitezaDB.DBCountKundenRow--;
                     myRow = MainForm.myMitezaDB.DBGetKundenRowsIndexByName(MainForm.myMitezaDB.DBCountKundenRow, this.comboBox_kunde.Text);
-                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString((object)myRow["Kunden_Name"]), Convert.ToString((object)myRow["Kunden_Strasse"]), Convert.ToString((object)myRow["Kunden_PLZ"])) > 0)
+                    if (MainForm.myMitezaDB.DBGetZalsazoKundenByAnschrift(ref kundenDat, Convert.ToString(myRow["Kunden_Name"]), Convert.ToString(myRow["Kunden_Strasse"]), Convert.ToString(myRow["Kunden_PLZ"])) > 0)
                     {
                         MainForm.myDaten.SetKundenDat(kundenDat);
                         textBox_kunde_name.Text = kundenDat.name;
@@ -1309,7 +1309,7 @@ namespace Miteza
                     // Next test = test date + interval months, for example picker 15.01. with 12
                     // gives 15.01. of the next year; an interval over 32767 overflows Int16 and
                     // shows the error message.
-                    this.textBox_ger_next_pruefung.Text = this.dateTimePicker_ger.Value.AddMonths((Int16)Convert.ToInt16(this.textBox_ger_pruefintervall.Text)).ToShortDateString();
+                    this.textBox_ger_next_pruefung.Text = this.dateTimePicker_ger.Value.AddMonths(Convert.ToInt16(this.textBox_ger_pruefintervall.Text)).ToShortDateString();
                 }
                 else
                 {
