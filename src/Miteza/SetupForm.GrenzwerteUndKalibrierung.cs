@@ -301,7 +301,7 @@ namespace Miteza
                 {
                     System.Windows.Forms.Application.DoEvents();
                     System.Threading.Thread.Sleep(250);
-                    if (!MainForm.myMessPort.ReadDaten(1, 0x0001))
+                    if (!MainForm.myMessPort.ReadDaten(NachKennerConst.STEUER_DAT, NachKennerOkConst.STEUER_DAT_OK))
                     {
                         break;
                     }
@@ -338,7 +338,7 @@ namespace Miteza
                 while (!MainForm.myDaten.CheckSysStatus(128))
                 {
                     System.Windows.Forms.Application.DoEvents();
-                    if (!MainForm.myMessPort.ReadDaten(1, 0x0001))
+                    if (!MainForm.myMessPort.ReadDaten(NachKennerConst.STEUER_DAT, NachKennerOkConst.STEUER_DAT_OK))
                     {
                         break;
                     }
