@@ -68,7 +68,8 @@ public class TransparentLabel : Control
             SolidBrush brush = new SolidBrush(this.ForeColor);
             Graphics graphics = base.CreateGraphics();
             SizeF tf = new SizeF();
-            short startIndex = 0;
+            // -1: no break character seen yet.
+            short startIndex = -1;
             short num2 = 0;
             short y = 0;
             // Lines of at most this many characters are never measured. Longer lines are measured
@@ -93,7 +94,8 @@ public class TransparentLabel : Control
                     flag2 = false;
                 }
                 // The last space or hyphen seen is where the line breaks. If no break character
-                // turned up since the line started, the break falls at the old position.
+                // turned up since the line started, the line breaks before the character that no
+                // longer fits.
                 if (((this.Text[(int)i] == ' ') || (this.Text[(int)i] == '-')))
                 {
                     startIndex = i;
@@ -112,6 +114,13 @@ public class TransparentLabel : Control
                         // The hyphen rule below adds nothing past the end.
                         startIndex = Convert.ToInt16((int)(i + 1));
                         flag = false;
+                    }
+                    // A word wider than the line is cut before character i, which starts the next
+                    // line: as after a hyphen, no character is left out.
+                    if (startIndex < num2)
+                    {
+                        startIndex = Convert.ToInt16((int)(i - 1));
+                        flag = true;
                     }
                     // A hyphen stays on the line it ends. A space is left out, because the next
                     // line starts one character after the break either way.

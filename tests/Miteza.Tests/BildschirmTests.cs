@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Miteza;
@@ -114,6 +115,29 @@ namespace Miteza.Tests
 
             Assert.Equal(26 + 1 + 12 + 28, erwartet.Length);
             Assert.Equal(erwartet, geschrieben);
+        }
+
+        // Beschriftung (TransparentLabel, z. B. neben den Prüfungstasten): ein Wort, breiter als das
+        // Feld, wird vor dem Zeichen umbrochen, das nicht mehr passt
+        [Fact]
+        public void BeschriftungBrichtLangesWortUm()
+        {
+            using (Form form = new Form())
+            using (Bitmap bild = new Bitmap(60, 100))
+            {
+                TransparentLabel label = new TransparentLabel { Text = "Schutzleiterwiderstand", Bounds = new Rectangle(0, 0, 60, 100) };
+                form.Controls.Add(label);
+                form.Show();
+                MethodInfo malen = typeof(TransparentLabel).GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic);
+                for (int i = 0; i < 2; i++)     // erst Hintergrund des Formulars, dann der Text
+                    malen.Invoke(label, new object[] { new PaintEventArgs(Graphics.FromImage(bild), label.ClientRectangle) });
+
+                bool zweiteZeile = false;
+                for (int x = 0; x < bild.Width; x++)
+                    for (int y = label.Font.Height; y < 2 * label.Font.Height; y++)
+                        zweiteZeile |= bild.GetPixel(x, y).A != 0;
+                Assert.True(zweiteZeile);
+            }
         }
 
         [Fact]
