@@ -33,6 +33,8 @@ namespace Miteza
                 //RFID-PORT COM8:_19200,P,8,1, Hardware
                 SerRFIDPort = new System.IO.Ports.SerialPort(@"COM8", (int)19200,
                               System.IO.Ports.Parity.None, (int)8, System.IO.Ports.StopBits.One);
+                // A frame that breaks off while it is read holds the receive up for at most 0.5 s.
+                SerRFIDPort.ReadTimeout = 500;
                 //Timer
                 EmpfTimer = new System.Threading.Timer(
                             new System.Threading.TimerCallback(OnEmpfTimerTick), this, Timeout.Infinite, Timeout.Infinite);
@@ -110,19 +112,24 @@ namespace Miteza
         {
             try
             {
-                // Only the bytes already buffered when the event fires are read, so a frame split
-                // across two events is checked in two halves and fails its checksum.
+                // A frame is 'S', its payload length in two hex digits, the payload, CR and four
+                // checksum characters. Once its length is read, the loop waits for the rest of the
+                // frame, so a frame that arrives in pieces is still read whole.
                 int BTrd = SerRFIDPort.BytesToRead;
 
                 //von serial buffer in internen Buffer einlesen
                 int i;
                 for (i = 0; i < BTrd; i++)
+                {
                     mySerDatRFIDPort.r_buf[i] = (byte)SerRFIDPort.ReadByte();
+                    if (mySerDatRFIDPort.r_buf[0] == 'S')
+                        BTrd = Math.Max(BTrd, (i < 2) ? 3 : Convert.ToInt32(MainForm.ByteArrayToString(mySerDatRFIDPort.r_buf, 3).Substring(1, 2), 16) + 8);
+                }
 
                 //restlichen r_buffer zurücksetzen
                 for (i = BTrd; i < mySerDatRFIDPort.r_buf.Length; i++)
                     mySerDatRFIDPort.r_buf[i] = 0x00;
-                // Bytes that arrive after BytesToRead was sampled are discarded here and lost.
+                // Bytes behind the frame are discarded.
                 SerRFIDPort.DiscardInBuffer();
 
                 string empfString = MainForm.ByteArrayToString(mySerDatRFIDPort.r_buf, mySerDatRFIDPort.r_buf.Length);
@@ -152,8 +159,9 @@ namespace Miteza
                            //mySerDatRFIDPort.t_ready ist true, der Empfang kommt von Milfare
                            try
                            {
-                               // An empty payload makes Substring throw here, which skips the
-                               // t_ready and r_ready updates below.
+                               // A reply that cannot be parsed ends in the catch below, which
+                               // clears t_ready, so WriteString sends the next command; r_ready
+                               // stays false, so WaitEmpfang reports the failed reception.
                                switch (empfString.Substring(0, 1))
                                {
                                    case "m":
@@ -164,15 +172,14 @@ namespace Miteza
                                }
                                // Everything from the last carriage return onward is cut off, so
                                // the reply must contain a '\r'. Without one, LastIndexOf returns
-                               // -1, Remove throws, and the exception leaves t_ready and r_ready
-                               // unchanged.
+                               // -1 and Remove throws.
                                mySerDatRFIDPort.empf_message = empfString.Remove(empfString.LastIndexOf('\r'), empfString.Length - empfString.LastIndexOf('\r'));
                                // t_ready is cleared before r_ready is set, so WriteString can send
                                // again once the caller sees r_ready.
                                mySerDatRFIDPort.t_ready = false;
                                mySerDatRFIDPort.r_ready = true;
                            }
-                           catch (System.Exception){ }
+                           catch (System.Exception){ mySerDatRFIDPort.t_ready = false; }
                        }
                        else
                        {
@@ -617,7 +624,9 @@ namespace Miteza
                     this.mySetupForm.Invoke(SetIdentNr, new object[] { empfString });
                 }
             }
-            catch (TimeoutException){ }
+            // An empty or one-character line makes Remove throw: like a time-out, the line is lost
+            // and the port thread goes on.
+            catch (System.Exception){ }
         }
 
         private void OnSerialPinChanged(object sender, System.IO.Ports.SerialPinChangedEventArgs e)

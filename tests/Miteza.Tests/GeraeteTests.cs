@@ -144,6 +144,24 @@ namespace Miteza.Tests
             Assert.Equal(ger, MainForm.myRfid.GetGeraeteDat());
         }
 
+        // Rahmen des Lesers: eine Meldung, die in zwei Stücken ankommt, wird ganz gelesen; eine
+        // Antwort ohne CR sperrt die folgenden Befehle nicht
+        [Fact]
+        public void RfidRahmenInStueckenUndAntwortOhneCr()
+        {
+            string rahmen = "S18m0101000E004015000000042\r";
+            rahmen += MainForm.myRfid.BuildChecksum(rahmen);
+            Senden("COM8dev", Encoding.ASCII.GetBytes(rahmen.Substring(0, 10)));
+            Thread.Sleep(50);
+            Senden("COM8dev", Encoding.ASCII.GetBytes(rahmen.Substring(10)));
+            Assert.True(Warten(() => MainForm.myRFIDPort.UID == "E004015000000042"));
+
+            MainForm.myRFIDPort.WriteString("x", true);         // Anfrage ohne CR: der Leser schweigt
+            Senden("COM8dev", Encoding.ASCII.GetBytes("S02abZ" + MainForm.myRfid.BuildChecksum("S02abZ")));
+            Thread.Sleep(300);
+            Assert.NotEqual(string.Empty, MainForm.myRfid.GetReaderVersion());
+        }
+
         // Prüflingsauswahl aktiv, Scanner liest eine unbekannte Ident-Nr.: neuer Prüfling mit dieser Nr.
         [Fact]
         public void ScannerZeileKommtAlsIdentNrAn()
