@@ -360,7 +360,7 @@ namespace Miteza
 
                             break;
 
-                        case "HID1:":
+                        case "KBD1:":
                             if (KeyBoardStatechanged != null)
                             {
                                 DeviceNotificationsThread.KeyBoardStatechangeEventHandler evtHandler = KeyBoardStatechanged;
@@ -369,7 +369,7 @@ namespace Miteza
 
                             break;
 
-                        case "KBD1:":
+                        case "HID1:":
                             if (MouseStateChanged != null)
                             {
                                 DeviceNotificationsThread.MouseStateChangeEventHandler evtHandler = MouseStateChanged;
